@@ -1,0 +1,10 @@
+using System.Linq.Expressions;
+using CodeSmith.Data.Rules;
+
+namespace CyvaLia.Data
+{
+	public partial class 反馈类型
+	{
+
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Aspose.Words;
+using TorsaZo.Data;
+
+namespace CyvaLia.Word.试题类
+{
+    //***代表 生成word中试题时的通用方法
+    public class 配伍选择单选题试题
+    {
+        /// <summary>
+        /// Writes one sub-question: its stem, the options of its own group, its answer and its
+        /// explanation. There is no 紧跟 check here.
+        /// </summary>
+        public static void 生成(DocumentBuilder _生成器,
+            题干 _题干,
+            decimal _分值,
+            List<选项组> _选项组列表,
+            试卷配置选项 _试卷配置选项)
+        {
+            //得到 题干模块的参数
+            题干模块选项 题干模块选项 = new 题干模块选项(_题干.题干HTML, _题干.小题型Enum, _题干.父试题内容ID, _分值);
+            //插入题干
+            题干模块.生成(_生成器, _试卷配置选项, 题干模块选项);
+
+            //插入编辑区
+            选项模块.生成(_生成器, _选项组列表.Single(选项组 => 选项组.ID == _题干.选项组ID).选项集合);
+
+            //插入答案区
+            答案模块.生成(_生成器, _试卷配置选项, _题干.得到配伍选择题子小题答案文本(_选项组列表));
+
+            //插入解析
+            解析模块.生成(_生成器, _试卷配置选项, _题干.解题思路);
+        }
+    }   //class
+}   //namespace

@@ -1,0 +1,82 @@
+namespace TorsaZo.Data.NorveLia {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="会员问答题回答表", Namespace="http://schemas.datacontract.org/2004/07/CyvaLia.Data")]
+    [System.SerializableAttribute()]
+    public partial class 会员问答题回答表 : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Guid IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private TorsaZo.Data.NorveLia.会员考试回答表 会员考试回答表Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string 回答的内容Field;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TorsaZo.Data.NorveLia.会员考试回答表 会员考试回答表 {
+            get {
+                return this.会员考试回答表Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.会员考试回答表Field, value) != true)) {
+                    this.会员考试回答表Field = value;
+                    this.RaisePropertyChanged("会员考试回答表");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string 回答的内容 {
+            get {
+                return this.回答的内容Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.回答的内容Field, value) != true)) {
+                    this.回答的内容Field = value;
+                    this.RaisePropertyChanged("回答的内容");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

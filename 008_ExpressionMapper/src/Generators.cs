@@ -144,17 +144,19 @@ namespace ExpressionMapper
                 if (!ImplementsIConvertible(fromExpr.Type) || !SupportedByIConvertible(to))
                     return null;
                 // The IConvertible method is called with a null format provider.
-                return customMapping ?? Expression.Call(fromExpr, GetIConvertibleMethod(fromExpr.Type, to), Expression.Constant(null));
+                return customMapping ?? Expression.Call(fromExpr, GetIConvertibleMethod(fromExpr.Type, to), Expression.Constant(null, typeof(IFormatProvider)));
             };
         }
 
         /// <summary>
-        /// This looks up the implementation named "To" plus the target type name, such as ToInt32
-        /// for int. First throws if no such method exists.
+        /// This looks up the implementation of the interface method named "To" plus the target type
+        /// name, such as ToInt32 for int, which framework types implement explicitly under the name
+        /// System.IConvertible.ToInt32. First throws if no such method exists.
         /// </summary>
         static MethodInfo GetIConvertibleMethod(Type from, Type to)
         {
-            return from.GetInterfaceMap(typeof(IConvertible)).TargetMethods.First(mi => mi.Name == "To" + to.Name);
+            var map = from.GetInterfaceMap(typeof(IConvertible));
+            return map.TargetMethods.Where((mi, i) => map.InterfaceMethods[i].Name == "To" + to.Name).First();
         }
 
         static bool ImplementsIConvertible(Type t)

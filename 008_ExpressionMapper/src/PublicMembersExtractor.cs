@@ -25,13 +25,13 @@ namespace ExpressionMapper
         }
 
         /// <summary>
-        /// Properties are filtered with SetProperty, and fields are included even if they are
-        /// read-only.
+        /// Properties are filtered to those with a setter (GetProperties ignores SetProperty), and
+        /// fields are included even if they are read-only.
         /// </summary>
         public IEnumerable<MappingMember> GetToMembers(Type t)
         {
             return Enumerable.Concat(
-                t.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.SetProperty).Select(p => new MappingMember(p.Name, p.PropertyType, p)),
+                t.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.SetProperty).Where(p => p.CanWrite).Select(p => new MappingMember(p.Name, p.PropertyType, p)),
                 t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.FlattenHierarchy).Select(f => new MappingMember(f.Name, f.FieldType, f))
                 );
         }

@@ -606,6 +606,30 @@ namespace TorsaZo.Data
         private Nullable<global::System.DateTime> _批改时间;
         partial void OnIsNullable批改时间Changing(Nullable<global::System.DateTime> value);
         partial void OnIsNullable批改时间Changed();
+        
+        /// <summary>
+        /// 没有关于此属性的文档可用。
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid 试卷外部信息ID
+        {
+            get
+            {
+                return _试卷外部信息ID;
+            }
+            set
+            {
+                OnIsNullable试卷外部信息IDChanging(value);
+                ReportPropertyChanging("试卷外部信息ID");
+                _试卷外部信息ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("试卷外部信息ID");
+                OnIsNullable试卷外部信息IDChanged();
+            }
+        }
+        private global::System.Guid _试卷外部信息ID;
+        partial void OnIsNullable试卷外部信息IDChanging(global::System.Guid value);
+        partial void OnIsNullable试卷外部信息IDChanged();
 
         #endregion
 
@@ -792,9 +816,9 @@ namespace TorsaZo.Data
         /// <summary>
         /// 没有关于此属性的文档可用。
         /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.DateTime 考试结束时间
+        public Nullable<global::System.DateTime> 考试结束时间
         {
             get
             {
@@ -809,8 +833,8 @@ namespace TorsaZo.Data
                 OnIsNullable考试结束时间Changed();
             }
         }
-        private global::System.DateTime _考试结束时间;
-        partial void OnIsNullable考试结束时间Changing(global::System.DateTime value);
+        private Nullable<global::System.DateTime> _考试结束时间;
+        partial void OnIsNullable考试结束时间Changing(Nullable<global::System.DateTime> value);
         partial void OnIsNullable考试结束时间Changed();
         
         /// <summary>
@@ -956,6 +980,102 @@ namespace TorsaZo.Data
         private global::System.Boolean _是否删除;
         partial void OnIsNullable是否删除Changing(global::System.Boolean value);
         partial void OnIsNullable是否删除Changed();
+        
+        /// <summary>
+        /// 没有关于此属性的文档可用。
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid 相关ID
+        {
+            get
+            {
+                return _相关ID;
+            }
+            set
+            {
+                OnIsNullable相关IDChanging(value);
+                ReportPropertyChanging("相关ID");
+                _相关ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("相关ID");
+                OnIsNullable相关IDChanged();
+            }
+        }
+        private global::System.Guid _相关ID;
+        partial void OnIsNullable相关IDChanging(global::System.Guid value);
+        partial void OnIsNullable相关IDChanged();
+        
+        /// <summary>
+        /// 没有关于此属性的文档可用。
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Byte 试卷类型
+        {
+            get
+            {
+                return _试卷类型;
+            }
+            set
+            {
+                OnIsNullable试卷类型Changing(value);
+                ReportPropertyChanging("试卷类型");
+                _试卷类型 = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("试卷类型");
+                OnIsNullable试卷类型Changed();
+            }
+        }
+        private global::System.Byte _试卷类型;
+        partial void OnIsNullable试卷类型Changing(global::System.Byte value);
+        partial void OnIsNullable试卷类型Changed();
+        
+        /// <summary>
+        /// 没有关于此属性的文档可用。
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean 是否允许暂停考试
+        {
+            get
+            {
+                return _是否允许暂停考试;
+            }
+            set
+            {
+                OnIsNullable是否允许暂停考试Changing(value);
+                ReportPropertyChanging("是否允许暂停考试");
+                _是否允许暂停考试 = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("是否允许暂停考试");
+                OnIsNullable是否允许暂停考试Changed();
+            }
+        }
+        private global::System.Boolean _是否允许暂停考试;
+        partial void OnIsNullable是否允许暂停考试Changing(global::System.Boolean value);
+        partial void OnIsNullable是否允许暂停考试Changed();
+        
+        /// <summary>
+        /// 没有关于此属性的文档可用。
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean 是否固定时间考试
+        {
+            get
+            {
+                return _是否固定时间考试;
+            }
+            set
+            {
+                OnIsNullable是否固定时间考试Changing(value);
+                ReportPropertyChanging("是否固定时间考试");
+                _是否固定时间考试 = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("是否固定时间考试");
+                OnIsNullable是否固定时间考试Changed();
+            }
+        }
+        private global::System.Boolean _是否固定时间考试;
+        partial void OnIsNullable是否固定时间考试Changing(global::System.Boolean value);
+        partial void OnIsNullable是否固定时间考试Changed();
 
         #endregion
 

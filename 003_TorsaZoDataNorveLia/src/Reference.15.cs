@@ -552,6 +552,9 @@ namespace TorsaZo.Data.NorveLia {
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CyvaLiaServiceInterface/得到用户绑定信息", ReplyAction="http://tempuri.org/CyvaLiaServiceInterface/得到用户绑定信息Response")]
         int 得到用户绑定信息(string 爱考网用户名);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CyvaLiaServiceInterface/统计考试系统用户数量", ReplyAction="http://tempuri.org/CyvaLiaServiceInterface/统计考试系统用户数量Response")]
+        void 统计考试系统用户数量(string IP);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -627,6 +630,10 @@ namespace TorsaZo.Data.NorveLia {
         
         public int 得到用户绑定信息(string 爱考网用户名) {
             return base.Channel.得到用户绑定信息(爱考网用户名);
+        }
+        
+        public void 统计考试系统用户数量(string IP) {
+            base.Channel.统计考试系统用户数量(IP);
         }
     }
 }

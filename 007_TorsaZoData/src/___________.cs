@@ -36,7 +36,7 @@ namespace TorsaZo.Data
             jo.WriteTo(writer);
         }
 
-        public override object ReadJson(JsonReader reader, Type objectType, JsonSerializer serializer)
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             return null;
         }

@@ -29,7 +29,7 @@ namespace CyvaLia.Data
         /// 把试题转化成Json字符串,小题型Enum转化为string类型
         /// </summary>
         /// <returns>JSon表达式</returns>
-        public string 转化成Json带答案()
+        public override string 转化成Json带答案()
         {
             IsoDateTimeConverter dateConverter = new IsoDateTimeConverter();
             dateConverter.DateTimeFormat = "yyyy-MM-dd HH:mm:ss";
@@ -46,6 +46,13 @@ namespace CyvaLia.Data
             // there is none here.
             json = json.Replace("\"小题型Enum\":" + this.小题型Enum, "\"小题型Enum\":\"" + this.小题型Enum + "\"");
             return json; 
+        }
+        /// <summary>
+        /// 多题干共选项题的子小题：在共用的选项组里找到本题的选项组和答案选项，返回答案选项的文字
+        /// </summary>
+        public string 得到配伍选择题子小题答案文本(System.Collections.Generic.List<选项组> 选项组列表)
+        {
+            return 选项组列表.Where(a => a.ID == 选项组ID).SelectMany(a => a.选项集合).Where(a => a.ID == 答案ID).Select(a => a.选项内容文本).FirstOrDefault();
         }
         /// <summary>
         /// 把Json字符串转化成试题对象

@@ -111,7 +111,7 @@ FROM         dbo.自由题选项表";
         /// <summary>
         /// Reading is not supported; deserializing through this converter yields null.
         /// </summary>
-        public override object ReadJson(JsonReader reader, Type objectType, JsonSerializer serializer)
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             return null;
         }

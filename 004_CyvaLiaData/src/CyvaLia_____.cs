@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Data.Linq;
 using CodeSmith.Data;
 using CodeSmith.Data.Linq;
@@ -23,6 +24,11 @@ namespace CyvaLia.Data
         public static string sql 
             = @"SELECT  ID, 名称,说明,浏览次数,考试时长, 创建人ID, 创建时间, 及格条件, 试卷状态Enum, 做过该试卷的人数, 客观题平均分, 客观题总分, 评分, 评分人数,  
         公开时间, 合并到的试卷外部信息ID, 最新更新时间, 总分,试卷内容ID FROM   dbo.试卷外部信息表";
+
+        public static IQueryable<试卷外部信息> GetQueryList()
+        {
+            return SmartEntity.GetQueryList<试卷外部信息>();
+        }
 
         #endregion
     }

@@ -256,7 +256,7 @@ namespace CyvaLia.Data
 			}
 		}
 		
-		[Association(Name="好友分组_通知", Storage="_好友分组", ThisKey="好友分组id", OtherKey="Id", IsUnique=true, IsForeignKey=true)]
+		[System.Data.Linq.Mapping.Association(Name="好友分组_通知", Storage="_好友分组", ThisKey="好友分组id", OtherKey="Id", IsUnique=true, IsForeignKey=true)]
 		[DataMember(Order=8, EmitDefaultValue=false)]
 		public 好友分组 好友分组
 		{
@@ -295,7 +295,7 @@ namespace CyvaLia.Data
 			}
 		}
 		
-		[Association(Name="会员表_通知", Storage="_发送者id会员表", ThisKey="发送者id", OtherKey="Id", IsUnique=true, IsForeignKey=true)]
+		[System.Data.Linq.Mapping.Association(Name="会员表_通知", Storage="_发送者id会员表", ThisKey="发送者id", OtherKey="Id", IsUnique=true, IsForeignKey=true)]
 		[DataMember(Order=9, EmitDefaultValue=false)]
 		public 会员表 发送者id会员表
 		{
@@ -334,7 +334,7 @@ namespace CyvaLia.Data
 			}
 		}
 		
-		[Association(Name="通知_通知状态", Storage="_通知状态List", ThisKey="Id", OtherKey="通知id")]
+		[System.Data.Linq.Mapping.Association(Name="通知_通知状态", Storage="_通知状态List", ThisKey="Id", OtherKey="通知id")]
 		[DataMember(Order=10, EmitDefaultValue=false)]
 		public EntitySet<通知状态> 通知状态List
 		{

@@ -24,8 +24,7 @@ namespace CyvaLia.Data
             jo["题干HTML"] = new JValue(试题data.题干HTML);
             jo["题干文本"] = new JValue(试题data.题干文本);
             jo["试题外部信息ID"] = new JValue(试题data.试题外部信息ID.ToString());
-            // 选项组集合 goes in as a raw JValue, so its type must be one JValue can hold.
-            jo["选项组集合"] = new JValue(试题data.选项组集合);
+            jo["选项组集合"] = JToken.FromObject(试题data.选项组集合);
             jo.WriteTo(writer);
         }
 

@@ -14,6 +14,7 @@ using SmartLinq;
 using SmartLinq.Caching;
 using CyvaLia.Data;
 using CyvaLia.Data.公共;
+using CodeSmith.Data.Linq;
 
 namespace CyvaLia.Data {
 

@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using SmartLinq;
 using CyvaLia.Data.公共;
+using CodeSmith.Data.Linq;
 
 
 namespace CyvaLia.Data

@@ -7,6 +7,7 @@ namespace CyvaLia.Data
     using System.Linq;
     using System.Web;
     using SmartLinq.Caching;   
+    using CodeSmith.Data.Linq;
     public partial class 试卷外部信息 
     {
         public static List<试卷外部信息> 得到某分类下所有试卷(string 分类名, int 排序方式, int 第几页, int 页的大小, out int 返回总条数)
@@ -233,6 +234,7 @@ namespace CyvaLia.Data
                                 // from the parent's score.
                                 smallProblem.每小题分值 = getProblemCondition.取题题型及数量集合[i].每小题分值 / test.Count();
                                 smallProblem.试题内容ID = problem1.Id;
+                                smallProblem.父试卷大题中试题id = testProblem.ID;
                                 testProblem.子小题集合.Add(smallProblem);
                             }
 

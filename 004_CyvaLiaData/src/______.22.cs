@@ -24,7 +24,7 @@ namespace CyvaLia.Data
             CyvaLiaDataContext db = new CyvaLiaDataContext();
             var source = from a in db.试卷外部信息表
                 where 
-               a.试卷状态Enum == (int)试卷显示状态枚举.公开
+               a.试卷状态Enum == (int)试卷状态.正常
                 && a.公开时间 < DateTime.Now 
                 select a;
              var temp1 = source;
@@ -66,14 +66,14 @@ namespace CyvaLia.Data
                                           {
                                               outside,
                                               sort
-                                          }).Where(@t => relationSort.子分类集合.Contains(t.sort.分类名) && t.outside.试卷状态Enum == (int)试卷显示状态枚举.公开 && t.outside.公开时间 < DateTime.Now).Select(@t => t.outside);
+                                          }).Where(@t => relationSort.子分类集合.Contains(t.sort.分类名) && t.outside.试卷状态Enum == (int)试卷状态.正常 && t.outside.公开时间 < DateTime.Now).Select(@t => t.outside);
 
                              if(relationSort.是类别的父分类集合.Count != 0)
                              {
                                  // Keeps only papers whose count of category rows in the parent
                                  // set equals the parent count, meaning the paper is filed under
                                  // every one of those parents.
-                                 var temp3 = db.试卷外部信息表.Where(test => (from sortresult in db.所属分类表 where relationSort.是类别的父分类集合.Contains(sortresult.分类名) && test.试卷状态Enum == (int)试卷显示状态枚举.公开 && test.公开时间 < DateTime.Now select sortresult).GroupBy(a => a.相关信息id).Where(a => a.Count() == relationSort.是类别的父分类数量).Select(a => a.Key).Contains(test.Id));
+                                 var temp3 = db.试卷外部信息表.Where(test => (from sortresult in db.所属分类表 where relationSort.是类别的父分类集合.Contains(sortresult.分类名) && test.试卷状态Enum == (int)试卷状态.正常 && test.公开时间 < DateTime.Now select sortresult).GroupBy(a => a.相关信息id).Where(a => a.Count() == relationSort.是类别的父分类数量).Select(a => a.Key).Contains(test.Id));
                                  temp1 = temp1.Union(temp3);
                              }
                          }
@@ -113,7 +113,7 @@ namespace CyvaLia.Data
                                           {
                                               outside,
                                               sort
-                                          }).Where(@t => listSubSort.Contains(t.sort.分类名) && t.outside.试卷状态Enum == (int)试卷显示状态枚举.公开 && t.outside.公开时间 < DateTime.Now).Select(@t => t.outside);
+                                          }).Where(@t => listSubSort.Contains(t.sort.分类名) && t.outside.试卷状态Enum == (int)试卷状态.正常 && t.outside.公开时间 < DateTime.Now).Select(@t => t.outside);
 
                              for (int i = 0; i < relationSort.Count; i++)
                              {

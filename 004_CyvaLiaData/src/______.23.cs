@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System.Web;
 using ExpressionMapper;
+using CodeSmith.Data.Linq;
 
 namespace CyvaLia.Data
 {

@@ -93,5 +93,11 @@ namespace CyvaLia.Data
         /// 小题的集合
         /// </summary>
         public List<试卷大题中试题> 子小题集合 { get; set; }
+
+        /// <summary>
+        /// 子小题所属的试卷大题中试题的ID；不是子小题时为 null
+        /// </summary>
+        [JsonIgnore]
+        public Guid? 父试卷大题中试题id { get; set; }
     }
 }

@@ -38,6 +38,11 @@ namespace CyvaLia.Data
         public static string sql = @"SELECT     ID, 相关信息ID, 分类历史 as 分类历史名称, 操作人ID, 操作时间,相关类型 as 类型
 FROM         dbo.所属分类历史表";
 
+        public static System.Linq.IQueryable<所属分类历史> GetQueryList()
+        {
+            return SmartEntity.GetQueryList<所属分类历史>();
+        }
+
        
     }
 }

@@ -101,6 +101,32 @@ namespace CyvaLia.Data
             }
         }
 
+        /// <summary>
+        /// 返回分类的会员排名：先取缓存（组 分类下会员排名，键 分类名），没有就按 分类排名表 里存的会员ID列表
+        /// 取每个会员在该分类的贡献分，按贡献总分从高到低排好，放进缓存
+        /// </summary>
+        public static 分类下会员排名 返回分类排名列表根据分类名(string 分类名, CyvaLiaDataContext db)
+        {
+            分类下会员排名 排名 = SmartLinq.Caching.CacheManager.Get<分类下会员排名>(分类名, cacheGroupName);
+            if (排名 != null)
+                return 排名;
+            排名 = new 分类下会员排名();
+            排名.分类名 = 分类名;
+            分类排名表 info = db.分类排名表.GetBy分类名称(分类名).FirstOrDefault();
+            if (info != null && !string.IsNullOrEmpty(info.会员id列表))
+            {
+                foreach (string id in info.会员id列表.Split(','))
+                {
+                    会员分类贡献分 贡献分 = 会员分类贡献分集合.得到会员分类贡献分(new Guid(id), 分类名, new List<string>(), 0, db);
+                    if (贡献分 != null)
+                        排名.已经排序的会员排名列表.Add(贡献分);
+                }
+                排名.已经排序的会员排名列表 = 排名.已经排序的会员排名列表.OrderByDescending(a => a.贡献总分).ToList();
+            }
+            SmartLinq.Caching.CacheManager.Set<分类下会员排名>(分类名, 排名, cacheSetting);
+            return 排名;
+        }
+
         public static CodeSmith.Data.Caching.CacheSettings cacheSetting
         {
             get {

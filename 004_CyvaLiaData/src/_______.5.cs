@@ -23,7 +23,7 @@ namespace CyvaLia.Data
             译jobj.WriteTo(writer);
         }
 
-        public override object ReadJson(JsonReader reader, Type objectType, JsonSerializer serializer)
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             return null;
         }

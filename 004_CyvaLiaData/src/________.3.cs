@@ -293,17 +293,17 @@ namespace CyvaLia.Data
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void On会员有的学习方案学习进度ListAdd(学习进度 entity)
 		{
-			this.SendPropertyChanging();
+			this.SendPropertyChanging("会员有的学习方案学习进度List");
 			entity.会员有的学习方案会员学习方案记录 = this;
-			this.SendPropertyChanged();
+			this.SendPropertyChanged("会员有的学习方案学习进度List");
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void On会员有的学习方案学习进度ListRemove(学习进度 entity)
 		{
-			this.SendPropertyChanging();
+			this.SendPropertyChanging("会员有的学习方案学习进度List");
 			entity.会员有的学习方案会员学习方案记录 = null;
-			this.SendPropertyChanged();
+			this.SendPropertyChanged("会员有的学习方案学习进度List");
 		}
 
 		/// <summary>
@@ -335,19 +335,19 @@ namespace CyvaLia.Data
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void On方案章节ListAdd(方案章节 entity)
 		{
-			SendPropertyChanging();
+			SendPropertyChanging("方案章节List");
 			this.会员有的学习方案学习进度List.Add(new 学习进度() { 会员有的学习方案会员学习方案记录 = this, 篇方案章节 = entity });
-			SendPropertyChanged();
+			SendPropertyChanged("方案章节List");
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private void On方案章节ListRemove(方案章节 entity)
 		{
-			SendPropertyChanging();
+			SendPropertyChanging("方案章节List");
 			// Matches on key values. For an unsaved record, Id is 0, so it compares against 0.
 			学习进度 previousValue = this.会员有的学习方案学习进度List.FirstOrDefault(c => c.会员有的学习方案 == this.Id && c.篇 == entity.Id);	
 			this.会员有的学习方案学习进度List.Remove(previousValue);
-			SendPropertyChanged();
+			SendPropertyChanged("方案章节List");
 		}
 
 		/// <summary>

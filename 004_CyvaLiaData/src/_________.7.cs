@@ -127,7 +127,7 @@ namespace CyvaLia.Data
                                          join sort in db.所属分类表
                                          on problem.Id equals sort.相关信息id
                                          where problem.创建人id
-                     == 会员ID && (problem.试题状态Enum == (decimal)Enum_试题_试题状态.正常)
+                     == 会员ID && (problem.试题状态Enum == (decimal)试题状态.正常)
                                          select new
                                          {
                                              problem,
@@ -143,7 +143,7 @@ namespace CyvaLia.Data
                                        join sort in db.所属分类表
                                        on test.Id equals sort.相关信息id
                                        where test.创建人id
-                 == 会员ID && (test.试卷状态Enum == (decimal)Enum_试卷_试卷状态.正常)
+                 == 会员ID && (test.试卷状态Enum == (decimal)试卷状态.正常)
                                        select new
                                        {
                                            test,

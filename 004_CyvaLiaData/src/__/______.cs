@@ -18,7 +18,7 @@ namespace CyvaLia.Data.公共
             {
                 String ck = ""; String ciphertextstr = "";
                 ck = HttpContext.Current.Request.Cookies["Members"].Values["UserGuid"];
-                ciphertextstr = CyvaLia.Data.公共.加密解密.Decode(ck);
+                ciphertextstr = CyvaLia.Data.加密解密.Decode(ck);
                 Guid kstr = new Guid(ciphertextstr);
                 return kstr;
             }

@@ -1,6 +1,6 @@
 using Aspose.Words;
 using CyvaLia.Word.试题类;
-using TorsaZo.Data;
+using CyvaLia.Data;
 using System;
 
 namespace CyvaLia.Word

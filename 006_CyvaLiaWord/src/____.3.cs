@@ -1,5 +1,5 @@
 using Aspose.Words;
-using TorsaZo.Data;
+using CyvaLia.Data;
 using System;
 using System.IO;
 using System.Web;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Aspose.Words;
 using Aspose.Words.Drawing;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word
 {

@@ -1,6 +1,6 @@
 using Aspose.Words;
 using Aspose.Words.Lists;
-using TorsaZo.Data;
+using CyvaLia.Data;
 using System.Collections.Generic;
 
 namespace CyvaLia.Word

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Aspose.Words;
 using Aspose.Words.Tables;
 using Aspose.Words.Lists;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word
 {

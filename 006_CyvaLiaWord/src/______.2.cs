@@ -1,5 +1,5 @@
 using System;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word
 {

@@ -1,6 +1,6 @@
 using Aspose.Words;
 using System.Collections.Generic;
-using TorsaZo.Data;
+using CyvaLia.Data;
 namespace CyvaLia.Word.试题类
 {
     /// <summary>

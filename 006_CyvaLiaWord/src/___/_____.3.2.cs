@@ -1,5 +1,5 @@
 using Aspose.Words;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word.试题类
 {

@@ -1,6 +1,6 @@
 using Aspose.Words;
 using System.Web;
-using TorsaZo.Data;
+using CyvaLia.Data;
 using CyvaLia.Word;
 
 namespace CyvaLia.Word.试题类

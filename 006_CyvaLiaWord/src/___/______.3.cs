@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Aspose.Words;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word.试题类
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Aspose.Words;
-using TorsaZo.Data;
+using CyvaLia.Data;
 
 namespace CyvaLia.Word.试题类
 {

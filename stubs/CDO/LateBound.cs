@@ -47,15 +47,11 @@ namespace CDO
         }
 
         /// <summary>
-        /// Like QueryInterface: any interface whose members the target holds by name.
+        /// Like IDispatch: any interface; a member that the target lacks fails when it is called.
         /// </summary>
         public bool CanCastTo(Type fromType, object o)
         {
-            if (!fromType.IsInterface) return fromType.IsAssignableFrom(GetProxiedType());
-            foreach (Type t in Interfaces(fromType))
-                foreach (MethodInfo m in t.GetMethods())
-                    if (Find(m.Name, m.GetParameters().Length) == null) return false;
-            return true;
+            return fromType.IsInterface || fromType.IsAssignableFrom(GetProxiedType());
         }
 
         public override IMessage Invoke(IMessage msg)
@@ -88,15 +84,6 @@ namespace CDO
             foreach (MethodInfo m in _target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
                 if (m.Name == name && m.GetParameters().Length == argCount) return m;
             return null;
-        }
-
-        private static Type[] Interfaces(Type type)
-        {
-            Type[] inherited = type.GetInterfaces();
-            Type[] all = new Type[inherited.Length + 1];
-            all[0] = type;
-            inherited.CopyTo(all, 1);
-            return all;
         }
     }
 }

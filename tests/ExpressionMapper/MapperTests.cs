@@ -77,28 +77,15 @@ namespace Enterprise.Tests.ExpressionMapper
             Assert.Equal(new[] { 2L, 3L }, t.列表.ConvertAll(i => i.编号));
             Assert.Equal(new[] { "二", null }, t.列表.ConvertAll(i => i.名称));
             Assert.Equal(new[] { 4L, 5L }, t.数组);
-        }
 
-        // Same-typed members are taken as they are: a value type that counts as complex, a null
-        // nullable and a reference, which is shared and not copied.
-        [Fact]
-        public void 同类型成员原样取用()
-        {
-            var s = NewSource();
-            var t = Mapper.Create<Source, Target>()(s);
-
+            // Same-typed members are taken as they are: a value type that counts as complex, a null
+            // nullable and a reference, which is shared and not copied.
             Assert.Equal(99.5m, t.总分);
             Assert.Null(t.可空);
             Assert.Same(s.标签, t.标签);
-        }
 
-        // A pair that no generator converts, a read-only target property and a name without a
-        // match leave the target member at its default.
-        [Fact]
-        public void 无法映射的成员保持默认值()
-        {
-            var t = Mapper.Create<Source, Target>()(NewSource());
-
+            // A pair that no generator converts, a read-only target property and a name without a
+            // match leave the target member at its default.
             Assert.Null(t.长整);
             Assert.Equal(-1, t.只读);
             Assert.Null(t.未匹配);

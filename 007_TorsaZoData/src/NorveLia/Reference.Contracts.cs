@@ -435,7 +435,7 @@ namespace TorsaZo.Data.NorveLia {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
         public TorsaZo.Data.NorveLia.会员表 会员id会员表 {
             get {
                 return this.会员id会员表Field;

@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using SmartLinq;
 
 using System.Web.Script.Serialization;
+using 试题类型 = CyvaLia.Data.试题内容.试题类型;
 
 /// <summary>
 /// 试题的外部信息
@@ -42,27 +43,27 @@ namespace CyvaLia.Data
                     // access queries again and still returns null.
                     switch (小题型Enum)
                     {
-                        case (byte)试题状态.单选题:
+                        case (byte)试题类型.单选题:
                             // First throws if no row has ID 试题内容ID. The same holds for every case
                             // below.
                             nowContent = SmartEntity.GetQueryList<单选题>().Where(a => a.ID == 试题内容ID).First<单选题>();
                             break;
-                        case (byte)试题状态.多选题:
+                        case (byte)试题类型.多选题:
                             nowContent = SmartEntity.GetQueryList<多选题>().Where(a => a.ID == 试题内容ID).First<多选题>();
                             break;
-                        case (byte)试题状态.填空题:
+                        case (byte)试题类型.填空题:
                             nowContent = SmartEntity.GetQueryList<填空题>().Where(a => a.ID == 试题内容ID).First<填空题>();
                             break;
-                        case (byte)试题状态.选词填空:
+                        case (byte)试题类型.选词填空:
                             nowContent = SmartEntity.GetQueryList<选词填空>().Where(a => a.ID == 试题内容ID).First<选词填空>();
                             break;
-                        case (byte)试题状态.完形填空:
+                        case (byte)试题类型.完形填空:
                             nowContent = SmartEntity.GetQueryList<完形填空>().Where(a => a.ID == 试题内容ID).First<完形填空>();
                             break;
-                        case (byte)试题状态.判断题:
+                        case (byte)试题类型.判断题:
                             nowContent = SmartEntity.GetQueryList<判断题>().Where(a => a.ID == 试题内容ID).First<判断题>();
                             break;
-                        case (byte)试题状态.连线题:
+                        case (byte)试题类型.连线题:
                             nowContent = SmartEntity.GetQueryList<连线题>().Where(a => a.ID == 试题内容ID).First<连线题>();
                             break;
                         case 40:
@@ -89,7 +90,7 @@ namespace CyvaLia.Data
                         case 69:
                             nowContent = SmartEntity.GetQueryList<问答题>().Where(a => a.ID == 试题内容ID).First<问答题>();
                             break;
-                        case (byte)试题状态.多题干共选项:
+                        case (byte)试题类型.多题干选项题:
                             nowContent = SmartEntity.GetQueryList<多题干共选项题>().Where(a => a.ID == 试题内容ID).First<多题干共选项题>();
                             break;
                     }

@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 using System.Web.Script.Serialization;
 using SmartLinq;
 
+using 小题型Enum = CyvaLia.Data.试题内容.试题类型;
 
 namespace CyvaLia.Data
 {

@@ -48,7 +48,7 @@ namespace CyvaLia.Data
 				int result = 0;
 				switch (试题外部信息对象.小题型Enum)
 				{
-					case (int)试题状态.单选题:
+					case (int)试题内容.试题类型.单选题:
 						单选题 对象单选 = 单选题.把Json转化成试题内容(试题Json字符串);
                         if (对象单选.选项列表.Count == 0)
                         {
@@ -74,7 +74,7 @@ namespace CyvaLia.Data
 
 						result = 保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象单选, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.多选题:
+					case (int)试题内容.试题类型.多选题:
 						多选题 对象多选 = 多选题.把Json转化成试题内容(试题Json字符串);
                         if (对象多选.选项列表.Count == 0)
                         {
@@ -94,7 +94,7 @@ namespace CyvaLia.Data
                         }
 						result = 保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象多选, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.填空题:
+					case (int)试题内容.试题类型.填空题:
 						填空题 对象填空=填空题.把Json转化成试题内容(试题Json字符串);
                         if (对象填空.题干文本 == "" || 对象填空.题干文本 == "略"
                             || 对象填空.答案文本 == "" || 对象填空.答案文本 == "略")
@@ -103,7 +103,7 @@ namespace CyvaLia.Data
                         }
 						result=保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象填空, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.选词填空:
+					case (int)试题内容.试题类型.选词填空:
 						选词填空 对象选词填空=选词填空.把Json转化成试题内容(试题Json字符串);
                         if (对象选词填空.选项组.选项集合.Count==0)
                         {
@@ -130,7 +130,7 @@ namespace CyvaLia.Data
                         }
 						result=保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象选词填空, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.完形填空:
+					case (int)试题内容.试题类型.完形填空:
 						完形填空 对象完形填空=完形填空.把Json转化成试题内容(试题Json字符串);
                         if (对象完形填空.题干文本 == "" || 对象完形填空.题干文本 == "略"
                             )
@@ -164,7 +164,7 @@ namespace CyvaLia.Data
 
                         result = 保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象完形填空, 试题Json字符串, memberId, out contentID);
                         break;
-					case (int)试题状态.判断题:
+					case (int)试题内容.试题类型.判断题:
 						判断题 对象判断=判断题.把Json转化成试题内容(试题Json字符串);
                         if (对象判断.题干文本 == "" || 对象判断.题干文本 == "略")
                         {
@@ -176,16 +176,16 @@ namespace CyvaLia.Data
                         }
 						result=保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象判断, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.完形填空组合题:
-					case (int)试题状态.阅读理解组合题:
-					case (int)试题状态.听力组合题:
-					case (int)试题状态.材料分析组合题:
-					case (int)试题状态.情景对话组合题:
-					case (int)试题状态.综合组合题:
-					case (int)试题状态.案例分析组合题:
-					case (int)试题状态.翻译组合题:
-					case (int)试题状态.改错组合题:
-					case (int)试题状态.其他组合题:
+					case (int)试题内容.试题类型.完形填空组合题:
+					case (int)试题内容.试题类型.阅读理解组合题:
+					case (int)试题内容.试题类型.听力组合题:
+					case (int)试题内容.试题类型.材料分析组合题:
+					case (int)试题内容.试题类型.情景对话组合题:
+					case (int)试题内容.试题类型.综合组合题:
+					case (int)试题内容.试题类型.案例分析组合题:
+					case (int)试题内容.试题类型.翻译组合题:
+					case (int)试题内容.试题类型.改错组合题:
+					case (int)试题内容.试题类型.其他组合题:
 						复合题 对象复合题 = 复合题.把试卷中复合题Json转化成试题内容(试题Json字符串);
                         if (对象复合题.题干文本 == "" || 对象复合题.题干文本 == "略"
                            )
@@ -203,7 +203,7 @@ namespace CyvaLia.Data
                         {
                             switch (对象复合题.子小题集合[i].小题型Enum)
                             {
-                                case (int)试题状态.单选题:
+                                case (int)试题内容.试题类型.单选题:
                                      对象单选 = (单选题)对象复合题.子小题集合[i];
                                     if (对象单选.选项列表.Count == 0)
                                     {
@@ -222,7 +222,7 @@ namespace CyvaLia.Data
                                         }
                                     }
                                     break;
-                                case (int)试题状态.多选题:
+                                case (int)试题内容.试题类型.多选题:
                                      对象多选= (多选题)对象复合题.子小题集合[i];
                                     if (对象多选.选项列表.Count == 0)
                                     {
@@ -241,7 +241,7 @@ namespace CyvaLia.Data
                                         }
                                     }
                                     break;
-                                case (int)试题状态.填空题:
+                                case (int)试题内容.试题类型.填空题:
                                      对象填空 = (填空题)对象复合题.子小题集合[i];
                                     if (对象填空.题干文本 == "" || 对象填空.题干文本 == "略"
                                         || 对象填空.答案文本 == "" || 对象填空.答案文本 == "略")
@@ -250,7 +250,7 @@ namespace CyvaLia.Data
                                     }
                                    
                                     break;
-                                case (int)试题状态.判断题:
+                                case (int)试题内容.试题类型.判断题:
                                      对象判断 = (判断题)对象复合题.子小题集合[i];
                                     if (对象判断.题干文本 == "" || 对象判断.题干文本 == "略")
                                     {
@@ -261,16 +261,16 @@ namespace CyvaLia.Data
                                         return 2;
                                     }
                                     break;
-                                case (int)试题状态.简答题:
-                                case (int)试题状态.说明题:
-                                case (int)试题状态.作文题:
-                                case (int)试题状态.材料分析题:
-                                case (int)试题状态.解答题:
-                                case (int)试题状态.计算题:
-                                case (int)试题状态.证明题:
-                                case (int)试题状态.综合题:
-                                case (int)试题状态.情景对话:
-                                case (int)试题状态.阅读理解:
+                                case (int)试题内容.试题类型.简答题:
+                                case (int)试题内容.试题类型.说明题:
+                                case (int)试题内容.试题类型.作文题:
+                                case (int)试题内容.试题类型.材料分析题:
+                                case (int)试题内容.试题类型.解答题:
+                                case (int)试题内容.试题类型.计算题:
+                                case (int)试题内容.试题类型.证明题:
+                                case (int)试题内容.试题类型.综合题:
+                                case (int)试题内容.试题类型.情景对话:
+                                case (int)试题内容.试题类型.阅读理解:
                                     问答题 对象子问答 =(问答题) 对象复合题.子小题集合[i];
                                     if (对象子问答.题干文本 == "" || 对象子问答.题干文本 == "略"
                                         || 对象子问答.答案文本 == "" || 对象子问答.答案文本 == "略")
@@ -284,16 +284,16 @@ namespace CyvaLia.Data
                         }
 						result=保存抓取网页试题(sortNameL, 试题外部信息对象.小题型Enum, 对象复合题, 试题Json字符串, memberId, out contentID);
 						break;
-					case (int)试题状态.简答题:
-					case (int)试题状态.说明题:
-					case (int)试题状态.作文题:
-					case (int)试题状态.材料分析题:
-					case (int)试题状态.解答题:
-					case (int)试题状态.计算题:
-					case (int)试题状态.证明题:
-					case (int)试题状态.综合题:
-					case (int)试题状态.情景对话:
-					case (int)试题状态.阅读理解:
+					case (int)试题内容.试题类型.简答题:
+					case (int)试题内容.试题类型.说明题:
+					case (int)试题内容.试题类型.作文题:
+					case (int)试题内容.试题类型.材料分析题:
+					case (int)试题内容.试题类型.解答题:
+					case (int)试题内容.试题类型.计算题:
+					case (int)试题内容.试题类型.证明题:
+					case (int)试题内容.试题类型.综合题:
+					case (int)试题内容.试题类型.情景对话:
+					case (int)试题内容.试题类型.阅读理解:
 						问答题 对象问答 = 问答题.把Json转化成试题内容(试题Json字符串);
                         if (对象问答.题干文本 == "" || 对象问答.题干文本 == "略"
                            || 对象问答.答案文本 == "" || 对象问答.答案文本 == "略")
@@ -564,7 +564,7 @@ namespace CyvaLia.Data
 			}
 			switch (problemModel.小题型Enum)
 			{
-				case (int)试题状态.单选题:
+				case (int)试题内容.试题类型.单选题:
 					单选题 singleChoice = 单选题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(singleChoice.试题外部信息ID
 						, sortNameL
@@ -574,7 +574,7 @@ namespace CyvaLia.Data
 						, singleChoice
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.多选题:
+				case (int)试题内容.试题类型.多选题:
 					多选题 muchChoice = 多选题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(muchChoice.试题外部信息ID
 						, sortNameL
@@ -584,7 +584,7 @@ namespace CyvaLia.Data
 						, muchChoice
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.填空题:
+				case (int)试题内容.试题类型.填空题:
 					填空题 fillBlank = 填空题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(fillBlank.试题外部信息ID
 						, sortNameL
@@ -594,7 +594,7 @@ namespace CyvaLia.Data
 						, fillBlank
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.选词填空:
+				case (int)试题内容.试题类型.选词填空:
 					选词填空 selectedBlank = 选词填空.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(selectedBlank.试题外部信息ID
 						, sortNameL
@@ -604,7 +604,7 @@ namespace CyvaLia.Data
 						, selectedBlank
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.完形填空:
+				case (int)试题内容.试题类型.完形填空:
 					完形填空 cloze = 完形填空.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(cloze.试题外部信息ID
 						, sortNameL
@@ -614,7 +614,7 @@ namespace CyvaLia.Data
 						, cloze
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.判断题:
+				case (int)试题内容.试题类型.判断题:
 					判断题 judgement = 判断题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(judgement.试题外部信息ID
 						, sortNameL
@@ -624,7 +624,7 @@ namespace CyvaLia.Data
 						, judgement
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.连线题:
+				case (int)试题内容.试题类型.连线题:
 					连线题 line = 连线题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(line.试题外部信息ID
 						, sortNameL
@@ -634,16 +634,16 @@ namespace CyvaLia.Data
 						, line
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.完形填空组合题:
-				case (int)试题状态.阅读理解组合题:
-				case (int)试题状态.听力组合题:
-				case (int)试题状态.材料分析组合题:
-				case (int)试题状态.情景对话组合题:
-				case (int)试题状态.综合组合题:
-				case (int)试题状态.案例分析组合题:
-				case (int)试题状态.翻译组合题:
-				case (int)试题状态.改错组合题:
-				case (int)试题状态.其他组合题:
+				case (int)试题内容.试题类型.完形填空组合题:
+				case (int)试题内容.试题类型.阅读理解组合题:
+				case (int)试题内容.试题类型.听力组合题:
+				case (int)试题内容.试题类型.材料分析组合题:
+				case (int)试题内容.试题类型.情景对话组合题:
+				case (int)试题内容.试题类型.综合组合题:
+				case (int)试题内容.试题类型.案例分析组合题:
+				case (int)试题内容.试题类型.翻译组合题:
+				case (int)试题内容.试题类型.改错组合题:
+				case (int)试题内容.试题类型.其他组合题:
 					复合题 compose = 复合题.把Json转化成试题内容(试题Json字符串);
                     // Each sub-question is deserialized again from its own JSON node, after its
                     // operator ID has been decrypted, and replaces the entry in 子小题集合. That way
@@ -653,7 +653,7 @@ namespace CyvaLia.Data
                     {
                         switch (compose.子小题集合[i].小题型Enum)
                         {
-                            case (int)试题状态.单选题:
+                            case (int)试题内容.试题类型.单选题:
                                 Newtonsoft.Json.Linq.JObject contentJson = Newtonsoft.Json.Linq.JObject.Parse(试题Json字符串);
                                 string 单选题json = contentJson["content"]["子小题集合"][i].ToString();
                                 单选题json = 复合题.解密复合题子小题中操作人ID(单选题json);
@@ -663,7 +663,7 @@ namespace CyvaLia.Data
                                 单选题 单选题对象 = serializerSingle.Deserialize<单选题>(单选题json);
                                 compose.子小题集合[i] = 单选题对象;
                                 break;
-                            case (int)试题状态.多选题:
+                            case (int)试题内容.试题类型.多选题:
                                 Newtonsoft.Json.Linq.JObject contentJson1 = Newtonsoft.Json.Linq.JObject.Parse(试题Json字符串);
                                 string 多选题json = contentJson1["content"]["子小题集合"][i].ToString();
                                 多选题json = 复合题.解密复合题子小题中操作人ID(多选题json);
@@ -674,7 +674,7 @@ namespace CyvaLia.Data
                                 compose.子小题集合[i] = 多选题对象;
 
                                 break;
-                            case (int)试题状态.填空题:
+                            case (int)试题内容.试题类型.填空题:
                                 Newtonsoft.Json.Linq.JObject contentJson2 = Newtonsoft.Json.Linq.JObject.Parse(试题Json字符串);
                                 string 填空题json = contentJson2["content"]["子小题集合"][i].ToString();
                                 填空题json = 复合题.解密复合题子小题中操作人ID(填空题json);
@@ -683,7 +683,7 @@ namespace CyvaLia.Data
                                 填空题 填空题对象 = serializerFill.Deserialize<填空题>(填空题json);
                                 compose.子小题集合[i] = 填空题对象;
                                 break;
-                            case (int)试题状态.判断题:
+                            case (int)试题内容.试题类型.判断题:
                                 Newtonsoft.Json.Linq.JObject contentJson5 = Newtonsoft.Json.Linq.JObject.Parse(试题Json字符串);
                                 string 判断题json = contentJson5["content"]["子小题集合"][i].ToString();
                                 判断题json = 复合题.解密复合题子小题中操作人ID(判断题json);
@@ -692,16 +692,16 @@ namespace CyvaLia.Data
                                 判断题 判断题对象 = serializerJudge.Deserialize<判断题>(判断题json);
                                 compose.子小题集合[i] = 判断题对象;
                                 break;
-                            case (int)试题状态.简答题:
-                            case (int)试题状态.说明题:
-                            case (int)试题状态.作文题:
-                            case (int)试题状态.材料分析题:
-                            case (int)试题状态.解答题:
-                            case (int)试题状态.计算题:
-                            case (int)试题状态.证明题:
-                            case (int)试题状态.综合题:
-                            case (int)试题状态.情景对话:
-                            case (int)试题状态.阅读理解:
+                            case (int)试题内容.试题类型.简答题:
+                            case (int)试题内容.试题类型.说明题:
+                            case (int)试题内容.试题类型.作文题:
+                            case (int)试题内容.试题类型.材料分析题:
+                            case (int)试题内容.试题类型.解答题:
+                            case (int)试题内容.试题类型.计算题:
+                            case (int)试题内容.试题类型.证明题:
+                            case (int)试题内容.试题类型.综合题:
+                            case (int)试题内容.试题类型.情景对话:
+                            case (int)试题内容.试题类型.阅读理解:
                                 Newtonsoft.Json.Linq.JObject contentJson6 = Newtonsoft.Json.Linq.JObject.Parse(试题Json字符串);
                                 string 问答题json = contentJson6["content"]["子小题集合"][i].ToString();
                                 问答题json = 复合题.解密复合题子小题中操作人ID(问答题json);
@@ -723,16 +723,16 @@ namespace CyvaLia.Data
 						, compose
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.简答题:
-				case (int)试题状态.说明题:
-				case (int)试题状态.作文题:
-				case (int)试题状态.材料分析题:
-				case (int)试题状态.解答题:
-				case (int)试题状态.计算题:
-				case (int)试题状态.证明题:
-				case (int)试题状态.综合题:
-				case (int)试题状态.情景对话:
-				case (int)试题状态.阅读理解:
+				case (int)试题内容.试题类型.简答题:
+				case (int)试题内容.试题类型.说明题:
+				case (int)试题内容.试题类型.作文题:
+				case (int)试题内容.试题类型.材料分析题:
+				case (int)试题内容.试题类型.解答题:
+				case (int)试题内容.试题类型.计算题:
+				case (int)试题内容.试题类型.证明题:
+				case (int)试题内容.试题类型.综合题:
+				case (int)试题内容.试题类型.情景对话:
+				case (int)试题内容.试题类型.阅读理解:
                     问答题 answerSimple = 问答题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(answerSimple.试题外部信息ID
 						, sortNameL
@@ -742,7 +742,7 @@ namespace CyvaLia.Data
 						, answerSimple
 						, 试题Json字符串);
 					break;
-				case (int)试题状态.多题干共选项:
+				case (int)试题内容.试题类型.多题干共选项:
 					多题干共选项题 sameChoice = 多题干共选项题.把Json转化成试题内容(试题Json字符串);
 					保存试题相关信息(sameChoice.试题外部信息ID
 						, sortNameL

@@ -105,13 +105,17 @@ namespace CyvaLia.Data
         }
 
         /// <summary>
-        /// 嵌着的 试题内容Json 先变回字符串，再反序列化
+        /// 嵌着的 试题内容Json 先变回字符串，再反序列化；子小题记下所属的试卷大题中试题（算客观题总分时只算顶层的题）
         /// </summary>
         static 试卷内容 解析(JObject content)
         {
             foreach (JProperty p in content.Descendants().OfType<JProperty>().Where(a => a.Name == "试题内容Json" && a.Value.Type == JTokenType.Object).ToList())
                 p.Value = new JValue(p.Value.ToString(Formatting.None));
-            return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<试卷内容>(content.ToString(Formatting.None));
+            试卷内容 试卷内容 = new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<试卷内容>(content.ToString(Formatting.None));
+            foreach (试卷大题中试题 试题 in 全部试题(试卷内容).ToList())
+                foreach (试卷大题中试题 子小题 in 试题.子小题集合 ?? new List<试卷大题中试题>())
+                    子小题.父试卷大题中试题id = 试题.ID;
+            return 试卷内容;
         }
 
         /// <summary>

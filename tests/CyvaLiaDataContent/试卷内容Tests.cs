@@ -31,7 +31,7 @@ namespace Enterprise.Tests.CyvaLiaDataContent
         public void 试卷Json解析出大题和试题_去掉答案后试题不带答案()
         {
             Guid 提交人 = Guid.NewGuid();
-            string json = "{\"content\":" + 试卷(加密解密.Encode(提交人.ToString()), 试题("11111111-1111-1111-1111-111111111111", 单选, null), 试题("22222222-2222-2222-2222-222222222222", 判断, null)) + ",\"outside\":{}}";
+            string json = "{\"content\":" + 试卷(加密解密.Encode(提交人.ToString()), 试题("11111111-1111-1111-1111-111111111111", 单选, null), 试题("22222222-2222-2222-2222-222222222222", 判断, null, 试题("44444444-4444-4444-4444-444444444444", 完形, null))) + ",\"outside\":{}}";
 
             试卷内容 试卷内容 = 试卷内容.把Json转化成试卷内容(json);
 
@@ -40,6 +40,7 @@ namespace Enterprise.Tests.CyvaLiaDataContent
             List<试卷大题中试题> 试题集合 = 试卷内容.试卷中大题集合.Single().试卷大题中试题集合;
             Assert.Equal(new[] { 5m, 5m }, 试题集合.Select(a => a.每小题分值));
             Assert.Equal("甲", 单选题.把Json转化成试题内容(试题集合[0].试题内容Json).答案文本);
+            Assert.Equal(new Guid?[] { null, null, 试题集合[1].ID }, 试题集合.Concat(试题集合[1].子小题集合).Select(a => a.父试卷大题中试题id));
 
             试卷内容.去掉试卷中的试题的答案(试卷内容);
 

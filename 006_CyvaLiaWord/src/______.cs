@@ -17,7 +17,6 @@ namespace CyvaLia.Word
         private Aspose.Words.Lists.List _试题列表模板 = null;
         private Aspose.Words.Lists.List _答案列表模板 = null;
         private Aspose.Words.Lists.List _解析列表模板 = null;
-        private Aspose.Words.Lists.List _大题解析列表模板 = null;
 
         private DocumentBuilder 生成器
         {
@@ -91,22 +90,6 @@ namespace CyvaLia.Word
         }
 
 
-        /// <summary>
-        /// A list's label belongs to the whole list, so grouped questions' explanations keep a list
-        /// of their own.
-        /// </summary>
-        private Aspose.Words.Lists.List 大题解析列表模板
-        {
-            get
-            {
-                if (_大题解析列表模板 == null)
-                {
-                    _大题解析列表模板 = 获取数字列表模板();
-                }
-                return _大题解析列表模板;
-            }
-        }
-
         private Aspose.Words.Lists.List 获取数字列表模板()
         {
             return this.生成器.Document.Lists.Add(Aspose.Words.Lists.ListTemplate.NumberDefault);
@@ -158,7 +141,8 @@ namespace CyvaLia.Word
 
         public void 设置解析列表格式(bool _是否复合题)
         {
-            this.生成器.ListFormat.List = _是否复合题 ? this.大题解析列表模板 : this.解析列表模板;
+            // A label belongs to its whole list, so a grouped question's explanation takes a list of its own.
+            this.生成器.ListFormat.List = _是否复合题 ? 获取数字列表模板() : this.解析列表模板;
 
             生成器.ListFormat.ListLevelNumber = 0;
             生成器.ListFormat.ListLevel.NumberStyle = NumberStyle.OrdinalText;

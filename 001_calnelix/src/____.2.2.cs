@@ -31,9 +31,8 @@ namespace calnelix
         private void 加载数据库设置()
         {
             初始设置窗口 = new 初始设置();
-            // MdiParent makes this a non-top-level child, which Controls.Add needs; this form must
-            // stay IsMdiContainer.
-            初始设置窗口.MdiParent = this;
+            // TopLevel = false makes this a child form, which Controls.Add needs.
+            初始设置窗口.TopLevel = false;
             初始设置窗口.Show();
             初始设置窗口.Dock = DockStyle.None;
             数据库选项卡.Controls.Add(初始设置窗口);
@@ -42,7 +41,7 @@ namespace calnelix
         private void 加载端口设置()
         {
             端口设置窗口 = new 端口设置();
-            端口设置窗口.MdiParent = this;
+            端口设置窗口.TopLevel = false;
             端口设置窗口.Show();
             端口选项卡.Controls.Add(端口设置窗口);
         }

@@ -213,12 +213,12 @@ namespace calnelix.系统配置
         private bool 文件夹权限(string FolderPath, string UserName, System.Security.AccessControl.FileSystemRights Rights, System.Security.AccessControl.AccessControlType AllowOrDeny)
         {
             // Drops the last segment, the file name: "D:\site\App_Data\x.sdf" gives
-            // "D:\site\App_Data". A path without '\' is used whole.
-            string[] strPath = FolderPath.Split('\\');
+            // "D:\site\App_Data", "/site/App_Data/x.sdf" gives "/site/App_Data". A path without '\' or '/' is used whole.
+            string[] strPath = FolderPath.Split('\\', '/');
             string TheFolderPath = strPath[0];
             for (int i = 1; i < strPath.Length - 1; i++)
             {
-                TheFolderPath = TheFolderPath +'\\'+ strPath[i];
+                TheFolderPath = TheFolderPath + Path.DirectorySeparatorChar + strPath[i];
             }
             // The rule covers the folder, its subfolders and its files.
             System.Security.AccessControl.InheritanceFlags InheritanceFlags = System.Security.AccessControl.InheritanceFlags.ContainerInherit | System.Security.AccessControl.InheritanceFlags.ObjectInherit;
@@ -230,6 +230,13 @@ namespace calnelix.系统配置
         {
             bool Rtn;
             System.IO.DirectoryInfo DI = new System.IO.DirectoryInfo(FolderPath);
+            // Unix has no Windows ACL (GetAccessControl throws under Mono): the folder gets read, write and
+            // search for everyone instead.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                new Mono.Unix.UnixDirectoryInfo(DI.FullName).FileAccessPermissions = Mono.Unix.FileAccessPermissions.AllPermissions;
+                return true;
+            }
             System.Security.AccessControl.DirectorySecurity DirSec = DI.GetAccessControl(System.Security.AccessControl.AccessControlSections.All);
             System.Security.AccessControl.FileSystemAccessRule RegARule = new System.Security.AccessControl.FileSystemAccessRule(UserName, Rights, Inherits, PropagateToChildren, AllowOrDeny);
             // Add merges with any existing rule for the same account instead of replacing it. The

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -19,6 +20,8 @@ namespace Enterprise.Tests.Calnelix
         private static Exception 异常;
         // One UI thread for all tests: Mono's X11 driver is not at ease with a new UI thread for each.
         private static readonly BlockingCollection<Action> 队列 = new BlockingCollection<Action>();
+        // Timers still waiting when a test ends are stopped, so that none acts on a later test's windows.
+        private static readonly List<System.Windows.Forms.Timer> 计时器们 = new List<System.Windows.Forms.Timer>();
 
         [DllImport("__Internal")]
         private static extern int mono_runtime_set_main_args(int argc, string[] argv);
@@ -44,6 +47,8 @@ namespace Enterprise.Tests.Calnelix
                 结果 = 结果 ?? 异常;
                 异常 = null;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                计时器们.ForEach(计时器 => 计时器.Dispose());
+                计时器们.Clear();
                 完成.Set();
             });
             Assert.True(完成.Wait(30000), "UI thread did not finish");
@@ -54,6 +59,7 @@ namespace Enterprise.Tests.Calnelix
         public static void 等候(Func<Form, bool> 是, Action<Form> 动作)
         {
             System.Windows.Forms.Timer 计时器 = new System.Windows.Forms.Timer { Interval = 50 };
+            计时器们.Add(计时器);
             Form 上次 = null;
             计时器.Tick += delegate
             {

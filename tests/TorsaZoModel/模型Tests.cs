@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
@@ -16,9 +17,13 @@ namespace Enterprise.Tests.TorsaZoModel
     {
         static readonly Assembly 程序集 = typeof(TorsaZoEntities).Assembly;
 
-        static XElement 资源(string 名称)
+        // The EDM type each store type of the two .ssdl files holds.
+        static readonly Dictionary<string, string> EDM类型 = new Dictionary<string, string> { { "uniqueidentifier", "Guid" }, { "nvarchar", "String" }, { "nvarchar(max)", "String" },
+            { "bit", "Boolean" }, { "tinyint", "Byte" }, { "smallint", "Int16" }, { "int", "Int32" }, { "datetime", "DateTime" }, { "decimal", "Decimal" }, { "numeric", "Decimal" } };
+
+        static XElement 资源(Assembly 库, string 名称)
         {
-            using (var 流 = 程序集.GetManifestResourceStream(名称)) return XElement.Load(流);
+            using (var 流 = 库.GetManifestResourceStream(名称)) return XElement.Load(流);
         }
 
         static T 特性<T>(ICustomAttributeProvider 成员) where T : Attribute
@@ -49,11 +54,13 @@ namespace Enterprise.Tests.TorsaZoModel
                     var clr = Nullable.GetUnderlyingType(属性.PropertyType) ?? 属性.PropertyType;
                     if (标量 != null)
                     {
-                        yield return string.Format("Property {0}.{1} {2} Nullable={3}", 类型名(类型), 属性.Name, clr == typeof(byte[]) ? "Binary" : clr.Name, 标量.IsNullable);
-                        yield return string.Format("Mapped {0}.{1} Key={2}", 类型名(类型), 属性.Name, 标量.EntityKeyProperty);
+                        string 标量事实 = string.Format("{0}.{1} Key={2} {3} Nullable={4}", 类型名(类型), 属性.Name, 标量.EntityKeyProperty, clr == typeof(byte[]) ? "Binary" : clr.Name, 标量.IsNullable);
+                        yield return "Property " + 标量事实;
+                        yield return "Mapped " + 标量事实;
                     }
                     if (导航 != null)
-                        yield return string.Format("NavigationProperty {0}.{1} {2}.{3} ToRole={4}", 类型名(类型), 属性.Name, 导航.RelationshipNamespaceName, 导航.RelationshipName, 导航.TargetRoleName);
+                        yield return string.Format("NavigationProperty {0}.{1} {2}.{3} ToRole={4} Many={5}", 类型名(类型), 属性.Name, 导航.RelationshipNamespaceName, 导航.RelationshipName, 导航.TargetRoleName,
+                            属性.PropertyType.IsGenericType && 属性.PropertyType.GetGenericTypeDefinition() == typeof(EntityCollection<>));
                 }
             foreach (EdmRelationshipAttribute 关系 in 程序集.GetCustomAttributes(typeof(EdmRelationshipAttribute), false))
                 yield return 关联(关系.RelationshipNamespaceName + "." + 关系.RelationshipName, new[] {
@@ -66,9 +73,9 @@ namespace Enterprise.Tests.TorsaZoModel
             return 重 == RelationshipMultiplicity.Many ? "*" : 重 == RelationshipMultiplicity.One ? "1" : "0..1";
         }
 
-        static IEnumerable<string> 模型的事实()
+        static IEnumerable<string> 模型的事实(Assembly 库)
         {
-            XElement csdl = 资源("TorsaZo.csdl"), ssdl = 资源("TorsaZo.ssdl"), msl = 资源("TorsaZo.msl");
+            XElement csdl = 资源(库, "TorsaZo.csdl"), ssdl = 资源(库, "TorsaZo.ssdl"), msl = 资源(库, "TorsaZo.msl");
             XNamespace c = csdl.Name.Namespace, s = ssdl.Name.Namespace, m = msl.Name.Namespace;
             string 命名空间 = (string)csdl.Attribute("Namespace") + ".";
             var 容器 = csdl.Element(c + "EntityContainer");
@@ -77,30 +84,43 @@ namespace Enterprise.Tests.TorsaZoModel
             foreach (var 类型 in csdl.Elements(c + "EntityType"))
             {
                 foreach (var 属性 in 类型.Elements(c + "Property"))
-                    yield return string.Format("Property {0}{1}.{2} {3} Nullable={4}", 命名空间, (string)类型.Attribute("Name"), (string)属性.Attribute("Name"), (string)属性.Attribute("Type"), (bool?)属性.Attribute("Nullable") ?? true);
+                    yield return string.Format("Property {0}{1}.{2} Key={3} {4} Nullable={5}", 命名空间, (string)类型.Attribute("Name"), (string)属性.Attribute("Name"),
+                        类型.Element(c + "Key").Elements(c + "PropertyRef").Any(k => (string)k.Attribute("Name") == (string)属性.Attribute("Name")), (string)属性.Attribute("Type"), (bool?)属性.Attribute("Nullable") ?? true);
                 foreach (var 导航 in 类型.Elements(c + "NavigationProperty"))
-                    yield return string.Format("NavigationProperty {0}{1}.{2} {3} ToRole={4}", 命名空间, (string)类型.Attribute("Name"), (string)导航.Attribute("Name"), (string)导航.Attribute("Relationship"), (string)导航.Attribute("ToRole"));
+                    yield return string.Format("NavigationProperty {0}{1}.{2} {3} ToRole={4} Many={5}", 命名空间, (string)类型.Attribute("Name"), (string)导航.Attribute("Name"), (string)导航.Attribute("Relationship"), (string)导航.Attribute("ToRole"),
+                        csdl.Elements(c + "Association").Where(a => 命名空间 + (string)a.Attribute("Name") == (string)导航.Attribute("Relationship")).Elements(c + "End").Any(e => (string)e.Attribute("Role") == (string)导航.Attribute("ToRole") && (string)e.Attribute("Multiplicity") == "*"));
             }
             foreach (var 关系 in csdl.Elements(c + "Association"))
                 yield return 关联(命名空间 + (string)关系.Attribute("Name"), 关系.Elements(c + "End").Select(端 => (string)端.Attribute("Role") + ":" + (string)端.Attribute("Type") + ":" + (string)端.Attribute("Multiplicity")));
-            // Each entity set's mapping: every property to a column of its store table, keys to its keys.
+            // Each entity set's mapping: every property to a column of its store table of the same type, keys to its keys.
             string 存储命名空间 = (string)ssdl.Attribute("Namespace") + ".";
             foreach (var 映射 in msl.Descendants(m + "EntityTypeMapping"))
             {
                 var 片段 = 映射.Element(m + "MappingFragment");
                 string 存储类型 = (string)ssdl.Element(s + "EntityContainer").Elements(s + "EntitySet").Single(e => (string)e.Attribute("Name") == (string)片段.Attribute("StoreEntitySet")).Attribute("EntityType");
                 var 表 = ssdl.Elements(s + "EntityType").Single(e => 存储命名空间 + (string)e.Attribute("Name") == 存储类型);
-                foreach (var 列 in 片段.Elements(m + "ScalarProperty").Where(p => 表.Elements(s + "Property").Any(e => (string)e.Attribute("Name") == (string)p.Attribute("ColumnName"))))
-                    yield return string.Format("Mapped {0}.{1} Key={2}", (string)映射.Attribute("TypeName"), (string)列.Attribute("Name"),
-                        表.Element(s + "Key").Elements(s + "PropertyRef").Any(k => (string)k.Attribute("Name") == (string)列.Attribute("ColumnName")));
+                foreach (var 列 in 片段.Elements(m + "ScalarProperty"))
+                {
+                    var 存储列 = 表.Elements(s + "Property").SingleOrDefault(e => (string)e.Attribute("Name") == (string)列.Attribute("ColumnName"));
+                    if (存储列 == null) continue;
+                    string 类型;
+                    yield return string.Format("Mapped {0}.{1} Key={2} {3} Nullable={4}", (string)映射.Attribute("TypeName"), (string)列.Attribute("Name"),
+                        表.Element(s + "Key").Elements(s + "PropertyRef").Any(k => (string)k.Attribute("Name") == (string)列.Attribute("ColumnName")),
+                        EDM类型.TryGetValue((string)存储列.Attribute("Type"), out 类型) ? 类型 : (string)存储列.Attribute("Type"), (bool?)存储列.Attribute("Nullable") ?? true);
+                }
             }
         }
 
         [Fact]
         public void 嵌入的模型与类的EDM特性一一对应()
         {
-            List<string> 类 = 类的事实().ToList(), 模型 = 模型的事实().ToList();
-            var 不符 = 类.Except(模型).Select(f => "模型缺: " + f).Concat(模型.Except(类).Select(f => "类中没有: " + f)).ToList();
+            // Both builds beside calnelix, the SQL CE one and the SQL Server one, against the classes.
+            List<string> 类 = 类的事实().ToList(), 不符 = new List<string>();
+            foreach (string 库名 in new[] { "SqlCe.dll", "SqlServer.dll" })
+            {
+                var 模型 = 模型的事实(Assembly.Load(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TorsaZo/dll", 库名)))).ToList();
+                不符.AddRange(类.Except(模型).Select(f => 库名 + " 模型缺: " + f).Concat(模型.Except(类).Select(f => 库名 + " 类中没有: " + f)));
+            }
             Assert.True(不符.Count == 0, string.Join(Environment.NewLine, 不符));
             // EF4 needs an [assembly: EdmRelationship] for each relationship that a navigation property names.
             var 未声明 = 类.Where(f => f.StartsWith("NavigationProperty ")).Select(f => f.Split(' ')[2]).Distinct().Where(关系 => !类.Any(f => f.StartsWith("Association " + 关系 + " "))).ToList();

@@ -129,11 +129,10 @@ namespace CyvaLia.Word.Tests
 
             Assert.Contains("1.1+1=?(5)分A）1B）2", 文本);
             Assert.Contains("简述光合作用", 文本);
-            Assert.DoesNotContain("一加一得二", 文本);
-            Assert.DoesNotContain("植物利用光能", 文本);
+            Assert.Contains("12.血液的颜色(6)分A）红B）绿", 文本);
+            Assert.DoesNotContain("【答案】", 文本);
+            Assert.DoesNotContain("【解析】", 文本);
             Assert.DoesNotContain("【大题解析】", 文本);
-            // A stem of a shared-options question always carries its answer.
-            Assert.Contains("12.血液的颜色(6)分A）红B）绿【答案】红【解析】常识", 文本);
         }
 
         [Fact]

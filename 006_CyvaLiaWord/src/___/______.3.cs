@@ -24,7 +24,7 @@ namespace CyvaLia.Word.试题类
 
             试题 试题;
             // Every sub-question uses the option groups of the shared question. Each sub-question
-            // writes its own answer and explanation whatever 答案解析类型 is.
+            // writes its own answer and explanation when 答案解析类型 is 紧跟.
             foreach (试卷大题中试题 子小题 in _子小题列表)
             {
                 试题 = new 试题(子小题);

@@ -10,8 +10,8 @@ namespace CyvaLia.Word.试题类
     public class 配伍选择单选题试题
     {
         /// <summary>
-        /// Writes one sub-question: its stem, the options of its own group, its answer and its
-        /// explanation. There is no 紧跟 check here.
+        /// Writes one sub-question: its stem and the options of its own group. Its answer and its
+        /// explanation follow only when 答案解析类型 is 紧跟.
         /// </summary>
         public static void 生成(DocumentBuilder _生成器,
             题干 _题干,
@@ -27,11 +27,14 @@ namespace CyvaLia.Word.试题类
             //插入编辑区
             选项模块.生成(_生成器, _选项组列表.Single(选项组 => 选项组.ID == _题干.选项组ID).选项集合);
 
-            //插入答案区
-            答案模块.生成(_生成器, _试卷配置选项, _题干.得到配伍选择题子小题答案文本(_选项组列表));
+            if (_试卷配置选项.答案解析类型 == 答案解析类型.紧跟)
+            {
+                //插入答案区
+                答案模块.生成(_生成器, _试卷配置选项, _题干.得到配伍选择题子小题答案文本(_选项组列表));
 
-            //插入解析
-            解析模块.生成(_生成器, _试卷配置选项, _题干.解题思路);
+                //插入解析
+                解析模块.生成(_生成器, _试卷配置选项, _题干.解题思路);
+            }
         }
     }   //class
 }   //namespace

@@ -81,8 +81,9 @@ namespace CyvaLia.Page.Tests
         [Fact]
         public void LKPageText_截取与美化()
         {
-            Assert.Equal("ab中...", LKPageText.截取中英文字符串("ab中d", 3, true));
-            Assert.Equal("ab中d", LKPageText.截取中英文字符串("ab中d", 5, true));
+            Assert.Equal("abc...", LKPageText.截取中英文字符串("abcd", 3, true));
+            Assert.Equal("ab...", LKPageText.截取中英文字符串("ab中d", 3, true));
+            Assert.Equal("abc", LKPageText.截取中英文字符串("abc", 3, true));
             Assert.Equal("“A B”", LKPageText.截取纯文本字符串("&ldquo;A B&rdquo;&nbsp;", 9, true, false, false, true));
             Assert.Equal("AB...", LKPageText.截取纯文本字符串("A B C", 2, true, true, false, true));
             Assert.Equal("\"ab\"", LKPageText.特殊符号("&quot;a b&quot;&nbsp;"));

@@ -26,8 +26,8 @@ namespace CyvaLia.Page
         public static string 截取中英文字符串(string 标题, int 截取长度,bool 是否带省略号)
         {
             // Characters with code 255 or below count as 1 and all others as 2. The cut happens
-            // after the character that takes the count past the limit, so the result can be up to
-            // 2 over. For example, limit 3 on "ab中d" counts 1, 2, 4 and returns "ab中...".
+            // before the character that takes the count past the limit, so the result never goes
+            // over. For example, limit 3 on "ab中d" counts 1, 2, 4 and returns "ab...".
             char[] 字符 = 标题.ToCharArray();//先将字符串拆分为字符
             int 字符计数 = 0;//计算拆后一共有多少(一个汉字为2，一个英文字符为1).
 
@@ -43,12 +43,12 @@ namespace CyvaLia.Page
                 {
                     字符计数 = 字符计数 + 2;
                 }
-                结果 += c;
                 //累计长度超过截取长度时截断
                 if (字符计数 > 截取长度)
                 {
                     return 结果 + (是否带省略号 ? "..." : "");
                 }
+                结果 += c;
             }
 
             return 结果;

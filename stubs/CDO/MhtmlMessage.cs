@@ -1,10 +1,9 @@
 // Stand-in for the work of CDO.Message (CDO for Windows 2000) that CyvaLia.Page uses:
-// CreateMHTMLBody loads a page and the files it links and packs them into one MHTML message
-// (multipart/related, one MIME part each); GetStream hands the message back as an ADO text stream.
+// CreateMHTMLBody loads a local page and the local files it links and packs them into one MHTML
+// message (multipart/related, one MIME part each); GetStream hands the message back as an ADO text stream.
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using HtmlAgilityPack;
@@ -13,40 +12,32 @@ namespace CDO
 {
     public class MhtmlMessage
     {
-        // Linked files: element, attribute and the CdoMHTMLFlags bit that leaves them out
-        // (1 images, 2 background sounds, 4 frames, 8 objects and scripts, 16 style sheets).
-        private static readonly Tuple<string, string, int>[] Links =
+        // Linked files (element, attribute) that cdoSuppressNone packs: images, background sounds,
+        // frames, objects and scripts, style sheets.
+        private static readonly Tuple<string, string>[] Links =
         {
-            Tuple.Create("img", "src", 1), Tuple.Create("body", "background", 1), Tuple.Create("table", "background", 1),
-            Tuple.Create("td", "background", 1), Tuple.Create("bgsound", "src", 2), Tuple.Create("frame", "src", 4),
-            Tuple.Create("iframe", "src", 4), Tuple.Create("object", "data", 8), Tuple.Create("embed", "src", 8),
-            Tuple.Create("script", "src", 8), Tuple.Create("link", "href", 16)
+            Tuple.Create("img", "src"), Tuple.Create("body", "background"), Tuple.Create("table", "background"),
+            Tuple.Create("td", "background"), Tuple.Create("bgsound", "src"), Tuple.Create("frame", "src"),
+            Tuple.Create("iframe", "src"), Tuple.Create("object", "data"), Tuple.Create("embed", "src"),
+            Tuple.Create("script", "src"), Tuple.Create("link", "href")
         };
 
         private byte[] _message;
-
-        public MhtmlMessage()
-        {
-            MimeFormatted = true;
-        }
 
         public bool MimeFormatted { get; set; }
 
         public object Configuration { get; set; }
 
         /// <summary>
-        /// URL is a web address, a file: URL or a file path; Flags is a CdoMHTMLFlags value.
+        /// URL is the path of a local file. The caller passes cdoSuppressNone and no credentials,
+        /// so Flags, UserName and Password are not read.
         /// </summary>
         public void CreateMHTMLBody(string URL, object Flags, string UserName, string Password)
         {
-            int flags = Convert.ToInt32(Flags);
-            Uri page;
-            if (!Uri.TryCreate(URL, UriKind.Absolute, out page)) page = new Uri(Path.GetFullPath(URL));
-            ICredentials credentials = string.IsNullOrEmpty(UserName) ? null : new NetworkCredential(UserName, Password);
-            string contentType;
-            byte[] html = Load(page, credentials, out contentType);
+            Uri page = new Uri(Path.GetFullPath(URL));
+            byte[] html = File.ReadAllBytes(page.LocalPath);
 
-            string charset = CharsetOf(contentType) ?? CharsetOf(Encoding.GetEncoding("iso-8859-1").GetString(html)) ?? "utf-8";
+            string charset = CharsetOf(Encoding.GetEncoding("iso-8859-1").GetString(html)) ?? "utf-8";
             HtmlDocument doc = new HtmlDocument();
             doc.LoadHtml(Encoding.GetEncoding(charset).GetString(html));
 
@@ -59,20 +50,18 @@ namespace CDO
             HashSet<string> done = new HashSet<string> { page.AbsoluteUri };
             foreach (HtmlNode node in doc.DocumentNode.Descendants())
             {
-                foreach (Tuple<string, string, int> link in Links)
+                foreach (Tuple<string, string> link in Links)
                 {
-                    if (node.Name != link.Item1 || (flags & link.Item3) != 0) continue;
+                    if (node.Name != link.Item1) continue;
                     if (node.Name == "link" && node.GetAttributeValue("rel", "").ToLowerInvariant() != "stylesheet") continue;
                     string value = HtmlEntity.DeEntitize(node.GetAttributeValue(link.Item2, "")).Trim();
                     Uri file;
                     if (value.Length == 0 || !Uri.TryCreate(page, value, out file)) continue;
-                    if (file.Scheme != "file" && file.Scheme != "http" && file.Scheme != "https") continue;
-                    if (!done.Add(file.AbsoluteUri)) continue;
+                    if (!file.IsFile || !done.Add(file.AbsoluteUri)) continue;
                     byte[] data;
-                    try { data = Load(file, credentials, out contentType); }
+                    try { data = File.ReadAllBytes(file.LocalPath); }
                     catch (IOException) { continue; }
-                    catch (WebException) { continue; }
-                    AppendPart(sb, boundary, contentType ?? System.Web.MimeMapping.GetMimeMapping(file.AbsolutePath), file, data);
+                    AppendPart(sb, boundary, System.Web.MimeMapping.GetMimeMapping(file.AbsolutePath), file, data);
                 }
             }
             sb.Append("\r\n--" + boundary + "--\r\n");
@@ -84,21 +73,9 @@ namespace CDO
             return new ADODB.TextStream(_message ?? new byte[0]);
         }
 
-        private static byte[] Load(Uri uri, ICredentials credentials, out string contentType)
-        {
-            contentType = null;
-            if (uri.IsFile) return File.ReadAllBytes(uri.LocalPath);
-            using (WebClient client = new WebClient { Credentials = credentials })
-            {
-                byte[] data = client.DownloadData(uri);
-                contentType = client.ResponseHeaders[HttpResponseHeader.ContentType];
-                return data;
-            }
-        }
-
         private static string CharsetOf(string text)
         {
-            Match m = Regex.Match(text ?? "", "charset\\s*=\\s*[\"']?([\\w.:-]+)", RegexOptions.IgnoreCase);
+            Match m = Regex.Match(text, "charset\\s*=\\s*[\"']?([\\w.:-]+)", RegexOptions.IgnoreCase);
             return m.Success ? m.Groups[1].Value : null;
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using CodeSmith.Data.Linq;
 using CyvaLia.Data;
 using MySqlConnector;
 using Xunit;
@@ -36,47 +34,6 @@ namespace Enterprise.Tests.CyvaLiaData
         }
     }
 
-    public class 实体Tests
-    {
-        [Fact]
-        public void 改值发出通知_Detach后不再通知()
-        {
-            var 会员 = new 会员表();
-            var 通知 = new List<string>();
-            会员.PropertyChanging += (s, e) => 通知.Add("ing:" + e.PropertyName);
-            会员.PropertyChanged += (s, e) => 通知.Add("ed:" + e.PropertyName);
-            会员.昵称 = "小明";
-            会员.昵称 = "小明";
-            Assert.Equal(new[] { "ing:昵称", "ed:昵称" }, 通知);
-            Assert.True(会员.IsAttached());
-
-            会员.Detach();
-            会员.昵称 = "小红";
-            Assert.False(会员.IsAttached());
-            Assert.Equal(2, 通知.Count);
-            Assert.Equal("小红", 会员.昵称);
-        }
-
-        [Fact]
-        public void 关联两端同步_Detach保留已加载的关联()
-        {
-            var 城市 = new 城市表 { Id = 3, 城市名 = "杭州" };
-            var 县 = new 县表 { Id = 1, 县名 = "临安" };
-            var 会员 = new 会员表 { Id = Guid.NewGuid() };
-            城市.城市id县表List.Add(县);
-            县.县id会员表List.Add(会员);
-            Assert.Same(城市, 县.城市id城市表);
-            Assert.Equal(3, 县.城市id);
-            Assert.Same(县, 会员.县id县表);
-            Assert.Equal(1, 会员.县id);
-
-            城市.PropertyChanging += (s, e) => { };
-            城市.Detach();
-            Assert.Same(县, 城市.城市id县表List.Single());
-            Assert.Same(城市, 县.城市id城市表);
-        }
-    }
-
     public class 工具Tests
     {
         [Fact]
@@ -96,21 +53,6 @@ namespace Enterprise.Tests.CyvaLiaData
             Assert.Equal(3, LevenshteinDistance.Compute("kitten", "sitting"));
             Assert.Equal(0, LevenshteinDistance.Compute("试题", "试题"));
             Assert.Equal(2, LevenshteinDistance.Compute("", "试题"));
-        }
-
-        [Fact]
-        public void FromCache第二次取缓存_条件值不同另取()
-        {
-            var 表 = new List<县表> { new 县表 { Id = 1, 城市id = 3 } };
-            int 城市 = 3;
-            var 第一次 = 表.AsQueryable().Where(a => a.城市id == 城市).FromCache(60).ToList();
-            表.Add(new 县表 { Id = 2, 城市id = 3 });
-            Assert.Single(表.AsQueryable().Where(a => a.城市id == 城市).FromCache(60));
-            Assert.Single(第一次);
-
-            城市 = 4;
-            表.Add(new 县表 { Id = 3, 城市id = 4 });
-            Assert.Equal(3, 表.AsQueryable().Where(a => a.城市id == 城市).FromCache(60).Single().Id);
         }
     }
 

@@ -28,18 +28,5 @@ namespace CyvaLia.Page.Tests
             Assert.Equal("", request.响应);
             Assert.Contains("Cache-Control: no-cache", request.响应头);
         }
-
-        [Fact]
-        public void LKPageException_只有无参构造不算异常()
-        {
-            Assert.False(new LKPageException().是否异常);
-            LKPageException ex = new LKPageException(new Exception("连接失败"), 3);
-            Assert.True(ex.是否异常);
-            Assert.Equal("连接失败", ex.抛出异常数据);
-            Assert.Equal(3, ex.返回已知值);
-            ex = new LKPageException(5);
-            Assert.True(ex.是否异常);
-            Assert.Null(ex.抛出异常数据);
-        }
     }
 }

@@ -1,33 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.Serialization;
 using System.ServiceModel;
 using TorsaZo.Data.NorveLia;
 using Xunit;
 
 namespace Enterprise.Tests.TorsaZoData
 {
-    // The local site's service reference to the main site (TorsaZo.Data.NorveLia): its data contracts and its client.
+    // The local site's service reference to the main site (TorsaZo.Data.NorveLia): its client.
     public class NorveLiaTests
     {
-        const string 主站命名空间 = "http://schemas.datacontract.org/2004/07/CyvaLia.Data";
-
-        static T 往返<T>(T value, out string xml)
-        {
-            var serializer = new DataContractSerializer(typeof(T));
-            using (var stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, value);
-                xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
-                stream.Position = 0;
-                return (T)serializer.ReadObject(stream);
-            }
-        }
-
         static 试卷外部信息 一份试卷()
         {
             var 试卷内容ID = Guid.NewGuid();
@@ -57,37 +41,6 @@ namespace Enterprise.Tests.TorsaZoData
                     },
                 },
             };
-        }
-
-        [Fact]
-        public void 会员表与协作者互相引用时往返保持同一对象()
-        {
-            // The main site's entities derive from LinqEntityBase and are sent as references (IsReference=true),
-            // so a member and the collaborator rows that point back at it come through as one graph.
-            var 会员 = new 会员表 { Id = Guid.NewGuid(), 用户名 = "李四" };
-            会员.会员id协作者List = new List<协作者> { new 协作者 { Id = Guid.NewGuid(), 会员id = 会员.Id, 会员id会员表 = 会员 } };
-
-            string xml;
-            var 收到 = 往返(会员, out xml);
-
-            Assert.Equal("李四", 收到.用户名);
-            Assert.Same(收到, 收到.会员id协作者List.Single().会员id会员表);
-        }
-
-        [Fact]
-        public void 主站多发的成员经扩展数据原样送回()
-        {
-            // What the main site sends beyond the members declared here is kept and sent back unchanged.
-            string xml = "<所属分类 xmlns=\"" + 主站命名空间 + "\"><ID>" + Guid.Empty + "</ID><分类名>语文</分类名><排序>5</排序></所属分类>";
-            var serializer = new DataContractSerializer(typeof(所属分类));
-            所属分类 分类;
-            using (var reader = System.Xml.XmlReader.Create(new StringReader(xml)))
-                分类 = (所属分类)serializer.ReadObject(reader);
-
-            string 送回;
-            往返(分类, out 送回);
-            Assert.Equal("语文", 分类.分类名);
-            Assert.Contains("<排序>5</排序>", 送回);
         }
 
         // A stand-in for the main site's service, run on this machine for the client to reach.

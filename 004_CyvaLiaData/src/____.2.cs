@@ -361,16 +361,16 @@ namespace CyvaLia.Data
         
             /// <summary>
             /// Total score is not a mapped column; every read queries the database in a fresh
-            /// context and sums the per-question score of this template's question types. For
-            /// example, question types scoring 20, 30 and 50 give 100. With no question types the
-            /// sum is 0.
+            /// context and sums, over this template's question types, the per-question score times the
+            /// question count. For example, 10 questions at 2 and 5 at 10 give 70. With no question
+            /// types the sum is 0.
             /// </summary>
             public short 总分
     {
         get 
         {
             var db = new CyvaLiaDataContext();
-            var total = db.模板中的题型.GetBy试卷模板id(this.Id).Sum(p => p.每小题的分值);
+            var total = db.模板中的题型.GetBy试卷模板id(this.Id).Sum(p => p.每小题的分值 * p.该题型的题目数量);
             // Convert.ToInt16 throws OverflowException when the sum exceeds 32767.
             this.totalScore = Convert.ToInt16(total);
             return totalScore;

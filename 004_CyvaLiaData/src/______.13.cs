@@ -33,12 +33,12 @@ namespace CyvaLia.Data
 
 
 			#region  //按照题型查询
-			// Only the first entry of 取题题型及数量集合 sets the type filter, and a type of 0 is filtered
-			// on as well.
-			if (getProblemCondition.取题题型及数量集合 != null)
+			// Every requested type sets the filter; a type of 0 leaves the query unfiltered by type.
+			if (getProblemCondition.取题题型及数量集合 != null && !getProblemCondition.取题题型及数量集合.Any(t => t.题型Enum == 0))
 			{
+				List<int> 题型集合 = getProblemCondition.取题题型及数量集合.Select(t => (int)t.题型Enum).ToList();
 				dbq = from a in dbq
-					  where a.小题型Enum == getProblemCondition.取题题型及数量集合[0].题型Enum
+					  where 题型集合.Contains(a.小题型Enum)
 					  select a;
 			}
             #endregion
@@ -107,23 +107,23 @@ namespace CyvaLia.Data
 			// The first chosen category's own name joins its child list, so a question filed
 			// directly under it matches the same way as one filed under a child.
 			listRelationSort[0].子分类集合.Add(listRelationSort[0].分类名);
-			// A row matches only when its category name is in both the parent list and the child
-			// list of the first chosen category.
+			// A row matches when its category name is in the child list (the subtree) of the first
+			// chosen category.
 			List<试题外部信息表> list1 = (from a in (from problem in list
 													 join sort in obj1
 							on problem.Id equals sort.相关信息id
 													 select new { problem = problem, sort = sort })
-													 where listRelationSort[0].是类别的父分类集合.Contains(a.sort.分类名) && listRelationSort[0].子分类集合.Contains(a.sort.分类名)//第一级别分类是分类的父
+													 where listRelationSort[0].子分类集合.Contains(a.sort.分类名)
 							  select a.problem).ToList();
 
 
-            // The same match, grouped by question: a question is kept when its matching rows
+            // Rows in the parent list, grouped by question: a question is kept when they
             // number exactly 是类别的父分类数量. Union with list1 then removes repeats.
             List<试题外部信息表> list2 = (from a in (from problem in list
                                                     join sort in obj1
                                                     on problem.Id equals sort.相关信息id
                                                     select new { problem = problem, sort = sort })
-                                         where listRelationSort[0].是类别的父分类集合.Contains(a.sort.分类名) && listRelationSort[0].子分类集合.Contains(a.sort.分类名)
+                                         where listRelationSort[0].是类别的父分类集合.Contains(a.sort.分类名)
                                          group a.problem by a.sort.相关信息id into g
                                          where g.Count() == listRelationSort[0].是类别的父分类数量
                                          select (from p in g select p) into problems
@@ -147,7 +147,7 @@ namespace CyvaLia.Data
 														 join sort in obj1
 														 on problem.Id equals sort.相关信息id
 														 select new { problem = problem, sort = sort })
-											 where listParentSort.Contains(a.sort.分类名) && listSubSort.Contains(a.sort.分类名)
+											 where listSubSort.Contains(a.sort.分类名)
 											 select a.problem).ToList();
 
 
@@ -156,7 +156,7 @@ namespace CyvaLia.Data
 														 join sort in obj1
 														 on problem.Id equals sort.相关信息id
 														 select new { problem = problem, sort = sort })
-											 where listParentSort.Contains(a.sort.分类名) && listSubSort.Contains(a.sort.分类名)
+											 where listParentSort.Contains(a.sort.分类名)
 											 group a.problem by a.sort.相关信息id into g
 											 where g.Count() == count
 											 select (from p in g select p) into problems

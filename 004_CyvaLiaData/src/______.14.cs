@@ -88,7 +88,7 @@ namespace CyvaLia.Data
                 List<string> listSortName = new List<string>();
                 for (int i = 0; i < listRelationSort.Count - 1; i++)
                 {
-                    listSortName = listRelationSort[i].子分类集合.Intersect(listRelationSort[i + 1].子分类集合).ToList();
+                    listSortName = (i == 0 ? listRelationSort[i].子分类集合 : listSortName).Intersect(listRelationSort[i + 1].子分类集合).ToList();
                 }
 
                 var problemForChildren =

@@ -45,9 +45,10 @@ namespace CyvaLia.Data
 
         public static List<Guid> 随机取题(byte 题型, int 取题数量, List<试题外部信息表> 按取题条件得到的集合, Guid 取题人ID)
         {
-            // Public questions and the picker's own questions are merged with Union, so a question
-            // that is both public and self-created appears once. The ids are then taken from that
-            // merged set.
+            // Public questions and the picker's own questions of this type (0: any type) are merged
+            // with Union, so a question that is both public and self-created appears once. The ids
+            // are then taken from that merged set.
+            按取题条件得到的集合 = 按取题条件得到的集合.Where(a => 题型 == 0 || a.小题型Enum == 题型).ToList();
             List<Guid> elementIdList = 按取题条件得到的集合.Where(a => a.公开时间 < System.DateTime.Now).ToList().Union(按取题条件得到的集合.Where(a => a.创建人id == 取题人ID).ToList()).Select(b => b.试题内容id).ToList();
 
             int count = elementIdList.Count;
@@ -56,7 +57,11 @@ namespace CyvaLia.Data
 
             List<Guid> endIdList = new List<Guid>(取题数量);
             //如果查询出来条件的题比随机的题少，则不随机
-            if (count >= 取题数量)
+            if (count < 取题数量)
+            {
+                return elementIdList;
+            }
+            else
             {
                 Random random = new Random();
                 // The loop ends because the enclosing check guarantees count >= 取题数量 distinct
@@ -74,8 +79,7 @@ namespace CyvaLia.Data
                     }
                 }
             }
-            // When fewer questions match than requested, the list comes back empty rather than
-            // holding every match. The ids are in random order.
+            // The ids are in random order.
             return endIdList;
         }
 

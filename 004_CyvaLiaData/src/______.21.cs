@@ -95,13 +95,11 @@ namespace CyvaLia.Data
             List<Guid> listObjectiveProblemId = SmartEntity.GetQueryList<试题内容>().Where(
                    a => listProblemId.Contains(a.ID)
                    && a.小题型Enum > 9 && a.小题型Enum < 31).Select(a => a.ID).ToList<Guid>();
-            // Only top-level questions count toward the objective total: child sub-questions carry
-            // a null-check-failing parent id and are skipped, so a compound question's score is
-            // counted once through its parent rather than again through its children.
+            // Objective sub-questions count too: a compound parent is never objective, so its
+            // score is counted once, through its objective children.
             decimal objectiveSumScore = tests.Where(
                 a =>
-                    a.父试卷大题中试题id == null
-                    && listObjectiveProblemId.Contains(a.试题内容ID)).Sum(a => a.每小题分值);
+                    listObjectiveProblemId.Contains(a.试题内容ID)).Sum(a => a.每小题分值);
             总分 = sumScore;
             return objectiveSumScore;
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using CodeSmith.Data.Linq;
 using CyvaLia.Data;
 using MySqlConnector;
@@ -118,16 +119,14 @@ namespace Enterprise.Tests.CyvaLiaData
     {
         // MariaDB on this machine (.ci/run starts it); SmartLinq reads "dbo.县表" as table 县表 of database dbo.
         const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test;CharSet=utf8mb4";
-
-        [Fact]
-        public void GetQueryList把行映射到StoreField成员()
+        
+        /// <summary>Runs 建表, then 动作 in a domain whose configuration file names the database; gives back what 动作 left as "结果".</summary>
+        static object 在站点配置下运行(string 建表, CrossAppDomainDelegate 动作)
         {
             using (var c = new MySqlConnection(连接))
             {
                 c.Open();
-                new MySqlCommand(@"CREATE DATABASE IF NOT EXISTS dbo; DROP TABLE IF EXISTS dbo.县表;
-CREATE TABLE dbo.县表 (ID int PRIMARY KEY, 县名 nvarchar(16) NOT NULL, 城市ID int NOT NULL, 备注 int NULL);
-INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '鄞州', 8, NULL);", c).ExecuteNonQuery();
+                new MySqlCommand("CREATE DATABASE IF NOT EXISTS dbo; " + 建表, c).ExecuteNonQuery();
             }
             string config = Path.Combine(Path.GetTempPath(), "smartlinq-test.config");
             File.WriteAllText(config, "<configuration><connectionStrings><add name=\"CyvaLiaConnectionString\" providerName=\"MySqlConnector\" connectionString=\"" + 连接 + "\" /></connectionStrings></configuration>");
@@ -135,8 +134,8 @@ INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '
             AppDomain domain = AppDomain.CreateDomain("SmartLinq", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {
-                domain.DoCallBack(读城市7的县);
-                Assert.Equal("1:临安:7,2:桐庐:7", domain.GetData("结果"));
+                domain.DoCallBack(动作);
+                return domain.GetData("结果");
             }
             finally
             {
@@ -144,10 +143,45 @@ INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '
             }
         }
 
+        static void 结果(object 值)
+        {
+            AppDomain.CurrentDomain.SetData("结果", 值);
+        }
+
+        [Fact]
+        public void GetQueryList把行映射到StoreField成员()
+        {
+            Assert.Equal("1:临安:7,2:桐庐:7", 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.县表;
+CREATE TABLE dbo.县表 (ID int PRIMARY KEY, 县名 nvarchar(16) NOT NULL, 城市ID int NOT NULL, 备注 int NULL);
+INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '鄞州', 8, NULL);", 读城市7的县));
+        }
+
         static void 读城市7的县()
         {
             List<县> 县列表 = 县.根据城市id得到该城市下的所有县(7);
-            AppDomain.CurrentDomain.SetData("结果", string.Join(",", 县列表.OrderBy(a => a.ID).Select(a => a.ID + ":" + a.县名 + ":" + a.城市ID)));
+            结果(string.Join(",", 县列表.OrderBy(a => a.ID).Select(a => a.ID + ":" + a.县名 + ":" + a.城市ID)));
+        }
+
+        [Fact]
+        public void 客观题总分算上复合题中的客观小题()
+        {
+            Assert.Equal("21:14", 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.试题内容表;
+CREATE TABLE dbo.试题内容表 (ID char(36), 解题思路 text, 题干HTML text, 题干文本 text, 试题外部信息ID char(36), 操作时间 datetime, 操作人ID char(36), 小题型Enum int,
+  父试题内容ID char(36), 本题在复合题中顺序 int, Json字符串 text);
+INSERT INTO dbo.试题内容表 (ID, 小题型Enum) VALUES ('c1000000-0000-0000-0000-000000000000', 11), ('c2000000-0000-0000-0000-000000000000', 20),
+  ('c3000000-0000-0000-0000-000000000000', 61), ('c4000000-0000-0000-0000-000000000000', 41), ('c5000000-0000-0000-0000-000000000000', 11), ('c6000000-0000-0000-0000-000000000000', 12);", 算总分));
+        }
+
+        static void 算总分()
+        {
+            Func<string, decimal, 试卷大题中试题> 题 = (id, 分值) => new 试卷大题中试题 { ID = Guid.NewGuid(), 试题内容ID = new Guid(id.PadRight(8, '0') + "-0000-0000-0000-000000000000"), 每小题分值 = 分值 };
+            试卷大题中试题 复合 = 题("c4", 10);
+            复合.子小题集合 = new List<试卷大题中试题> { 题("c5", 5), 题("c6", 5) };
+            复合.子小题集合.ForEach(a => a.父试卷大题中试题id = 复合.ID);
+            var 大题 = new 试卷中大题 { 试卷大题中试题集合 = new List<试卷大题中试题> { 题("c1", 2), 题("c2", 2), 题("c3", 7), 复合 } };
+            object[] 参数 = { new 试卷内容 { 试卷中大题集合 = new List<试卷中大题> { 大题 } }, 0m };
+            object 客观题总分 = typeof(试卷外部信息).GetMethod("计算试卷总分和客观题总分", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, 参数);
+            结果(参数[1] + ":" + 客观题总分);
         }
     }
 }

@@ -8,24 +8,25 @@ namespace Enterprise.Tests.CyvaLiaDataContent
 {
     public class 取题和分类Tests
     {
-        static 试题外部信息表 题(DateTime 公开时间, Guid 创建人)
+        static 试题外部信息表 题(int 题型, DateTime 公开时间, Guid 创建人)
         {
-            return new 试题外部信息表 { Id = Guid.NewGuid(), 试题内容id = Guid.NewGuid(), 小题型Enum = 11, 公开时间 = 公开时间, 创建人id = 创建人 };
+            return new 试题外部信息表 { Id = Guid.NewGuid(), 试题内容id = Guid.NewGuid(), 小题型Enum = 题型, 公开时间 = 公开时间, 创建人id = 创建人 };
         }
 
         [Fact]
-        public void 随机取题只取公开的和自己的题_不够时不取()
+        public void 随机取题只取该题型的公开的和自己的题_不够时全取()
         {
             Guid 我 = Guid.NewGuid();
-            var 公开 = 题(DateTime.Now.AddDays(-1), Guid.NewGuid());
-            var 自己未公开 = 题(DateTime.Now.AddYears(1), 我);
-            var 别人未公开 = 题(DateTime.Now.AddYears(1), Guid.NewGuid());
-            var 集合 = new List<试题外部信息表> { 公开, 自己未公开, 别人未公开 };
+            var 公开 = 题(11, DateTime.Now.AddDays(-1), Guid.NewGuid());
+            var 自己未公开 = 题(11, DateTime.Now.AddYears(1), 我);
+            var 别人未公开 = 题(11, DateTime.Now.AddYears(1), Guid.NewGuid());
+            var 判断 = 题(20, DateTime.Now.AddDays(-1), Guid.NewGuid());
+            var 集合 = new List<试题外部信息表> { 公开, 自己未公开, 别人未公开, 判断 };
+            var 单选 = new[] { 公开.试题内容id, 自己未公开.试题内容id };
 
-            List<Guid> 取到 = 试题外部信息.随机取题(11, 2, 集合, 我);
-
-            Assert.Equal(new[] { 公开.试题内容id, 自己未公开.试题内容id }.OrderBy(a => a), 取到.OrderBy(a => a));
-            Assert.Empty(试题外部信息.随机取题(11, 3, 集合, 我));
+            Assert.Contains(Assert.Single(试题外部信息.随机取题(11, 1, 集合, 我)), 单选);
+            Assert.Equal(单选.OrderBy(a => a), 试题外部信息.随机取题(11, 3, 集合, 我).OrderBy(a => a));
+            Assert.Equal(new[] { 判断.试题内容id }, 试题外部信息.随机取题(20, 2, 集合, 我));
         }
 
         [Fact]

@@ -205,7 +205,7 @@ namespace CyvaLia.Data
                         {
                             系统分类上下级关系表 addItem = new 系统分类上下级关系表();
                             addItem.Id = Guid.NewGuid();
-                            addItem.系统分类名称 = addSortRelation.原分类名;
+                            addItem.系统分类名称 = addSortRelation.新分类名;
                             addItem.分类关系名称 = item.分类名称;
                             addItem.是否上级 = false;
                             db.系统分类上下级关系表.InsertOnSubmit(addItem);
@@ -274,7 +274,7 @@ namespace CyvaLia.Data
                         sort.操作时间 = System.DateTime.Now;
                         sort.分类类别名称 = exitsoldSortName.分类类别名称;
                         sort.分类类型 = 0;
-                        sort.同义词分类名称 = addSortRelation.原分类名;
+                        sort.同义词分类名称 = addSortRelation.新分类名;
                         db.系统分类表.InsertOnSubmit(sort);
                     }
                     else
@@ -323,9 +323,9 @@ namespace CyvaLia.Data
 
                             foreach (var item in mySimilarSortList1)
                             {
-                                item.同义词分类名称 = addSortRelation.原分类名 ;
+                                item.同义词分类名称 = addSortRelation.新分类名 ;
                             }
-                            exitSort.同义词分类名称 = addSortRelation.原分类名;
+                            exitSort.同义词分类名称 = addSortRelation.新分类名;
 
                             var sortKeyNameList = db.系统分类上下级关系表.
                               Where(a => a.分类关系名称 == similarSort || a.系统分类名称 == similarSort).ToList();
@@ -353,7 +353,7 @@ namespace CyvaLia.Data
                     {
                         // The owner name is URL-encoded for the query string of the link to its
                         // relation management page.
-                        items = "该同义词已被分类:" + sort + "引用,若要添加，需设置：" + "<a target=\"_blank\" class=\"RelationLink\" href=\"/Manage/Sorts/Relation.aspx?sname=" + System.Web.HttpContext.Current.Server.UrlEncode(sort) + "\">" + sort + "</a>";
+                        items += "该同义词已被分类:" + sort + "引用,若要添加，需设置：" + "<a target=\"_blank\" class=\"RelationLink\" href=\"/Manage/Sorts/Relation.aspx?sname=" + System.Web.HttpContext.Current.Server.UrlEncode(sort) + "\">" + sort + "</a>";
                     }
                     throw (new Exception(items));
                 }

@@ -222,9 +222,9 @@ FROM         dbo.系统分类表"; public 分类() {
             int month = 0;
 
             if (startPos > 0) {
-                // Only the one character before "月" is read, so "12月" gives month 2. A non-digit
+                // The one or two digits before "月" are read, so "12月" gives month 12. No digit
                 // there makes Convert.ToInt32 throw.
-                string mStr = 分类字符串.Substring(startPos - 1, 1);
+                string mStr = new string(分类字符串.Substring(0, startPos).Reverse().TakeWhile(char.IsDigit).Take(2).Reverse().ToArray());
                 month = Convert.ToInt32(mStr);
             }
             if (startPos > 0) {
@@ -1200,26 +1200,25 @@ FROM         dbo.系统分类表"; public 分类() {
         private static int 计算某分类下试题总数(List<Guid> listProblem, List<Guid> listTest, List<所属分类表> listBelongSort, 分类相关联分类 relationSort) {
 
             // Only listProblem is used; listTest is passed in but not read by this method.
-            int problemNum = (from problem in listProblem
+            var problemNum = (from problem in listProblem
                               join sort in listBelongSort on problem equals sort.相关信息id
                               where relationSort.是类别的父分类集合.Contains(sort.分类名)
                               group sort by sort.相关信息id into g
                               where g.Count() == relationSort.是类别的父分类数量
-                              select g.Key).Count();
+                              select g.Key).ToList();
 
             // This appends to the shared 子分类集合 list, so each call adds the category name again.
             // The paper count below therefore sees a list that already contains it.
             relationSort.子分类集合.Add(relationSort.分类名);
 
-            int problemNum2 = (from problem in listProblem
+            var problemNum2 = (from problem in listProblem
                                join sort in listBelongSort on problem equals sort.相关信息id
                                where relationSort.子分类集合.Contains(sort.分类名)
-                               select problem).Count();
+                               select problem).ToList();
 
-            // Unlike 得到分类下总的试题和试卷, these two parts are added up instead of merged, so an item
-            // matched both ways, or tagged with several subtree categories, is counted more than
-            // once.
-            return problemNum + problemNum2;
+            // As in 得到分类下总的试题和试卷, the two parts are merged, so an item matched both ways,
+            // or tagged with several subtree categories, is counted once.
+            return problemNum.Union(problemNum2).Count();
         }
 
         /// <summary>
@@ -1231,19 +1230,19 @@ FROM         dbo.系统分类表"; public 分类() {
         /// <returns></returns>
         private static int 计算某分类下试卷总数(List<Guid> listProblem, List<Guid> listTest, List<所属分类表> listBelongSort, 分类相关联分类 relationSort) {
 
-            int problemNum = (from problem in listTest
+            var problemNum = (from problem in listTest
                               join sort in listBelongSort on problem equals sort.相关信息id
                               where relationSort.是类别的父分类集合.Contains(sort.分类名)
                               group sort by sort.相关信息id into g
                               where g.Count() == relationSort.是类别的父分类数量
-                              select g.Key).Count();
+                              select g.Key).ToList();
             relationSort.子分类集合.Add(relationSort.分类名);
-            int problemNum2 = (from problem in listTest
+            var problemNum2 = (from problem in listTest
                                join sort in listBelongSort on problem equals sort.相关信息id
                                where relationSort.子分类集合.Contains(sort.分类名)
-                               select problem).Count();
+                               select problem).ToList();
 
-            return problemNum + problemNum2;
+            return problemNum.Union(problemNum2).Count();
         }
 
         #endregion
@@ -1265,10 +1264,8 @@ FROM         dbo.系统分类表"; public 分类() {
 
 
 
-            // Only the first 500 belonging rows are read, and this happens before the sort by
-            // time, so "recent" means recent within those 500 rows, not across all of the member's
-            // rows.
-            List<所属分类表> listSort = db.所属分类表.Where(a => a.操作人id == 会员ID).Take(500).ToList();
+            // The member's 500 most recent belonging rows.
+            List<所属分类表> listSort = db.所属分类表.Where(a => a.操作人id == 会员ID).OrderByDescending(a => a.操作时间).Take(500).ToList();
             if (listSort.Count != 0) {
 
 

@@ -48,13 +48,11 @@ namespace CyvaLia.Data
         /// <returns></returns>
         public static List<试卷排名> 得到试卷排名(Guid 试卷外部信息ID, int 取的条数)
         {
-            // Take runs before the sort, so the rows kept are whatever the store returns first,
-            // not the top scorers.
+            // The top scorers, highest score first.
             var list = (from a in SmartEntity.GetQueryList<试卷排名>()
                         where a.试卷外部信息ID == 试卷外部信息ID
+                        orderby a.得分 descending
                         select a).Take(取的条数).ToList();
-            // Sorts only the rows already taken, highest score first.
-            list = list.OrderByDescending(a => a.得分).ToList();
             var memberId = (from a in list select a.会员ID).ToList();
 
             var listMember = (from a in SmartEntity.GetQueryList<会员>()

@@ -335,7 +335,7 @@ namespace CyvaLia.Data
             var list = SmartEntity.GetQueryList<试卷外部信息>();
 
             var realList = from p in list
-                           where p.试卷状态Enum == (byte)试卷状态.未进行审核
+                           where p.试卷状态Enum == (byte)试卷状态Item.未进行审核
                            && p.公开时间 < DateTime.Now//这些试卷豆芽你存的过去时间
                            select p;
 
@@ -378,7 +378,7 @@ namespace CyvaLia.Data
             // member.
             var tempRealList = from a in SmartEntity.GetQueryList<试卷外部信息>()
                                where a.公开时间 < DateTime.Now
-                               && a.试卷状态Enum == (byte)试卷状态.未进行审核
+                               && a.试卷状态Enum == (byte)试卷状态Item.未进行审核
                                && a.创建人ID == memberId
                                select a;
 
@@ -404,7 +404,7 @@ namespace CyvaLia.Data
         {
             return (from a in SmartEntity.GetQueryList<试卷外部信息>()
                     where a.公开时间 < DateTime.Now
-                    && a.试卷状态Enum == (byte)试卷状态.未进行审核
+                    && a.试卷状态Enum == (byte)试卷状态Item.未进行审核
                     && a.创建人ID == memberId 
                     select a).Count();
         }

@@ -33,15 +33,13 @@ namespace CyvaLia.Data
         {
             // The context is not disposed here; SubmitChanges writes the single pending insert.
             var db = new CyvaLiaDataContext();
-            // The duplicate check uses the 会员ID argument, but the stored row takes its member id
-            // from 当前用户信息.当前用户ID.
             if (!db.试卷操作记录表.Any(a => a.试卷外部信息id == 试卷外部信息ID && a.会员id == 会员ID))
             {
                 var 试卷操作记录 = new 试卷操作记录表
                 {
                     Id = Guid.NewGuid(),
                     操作时间=DateTime.Now,
-                    会员id=当前用户信息 .当前用户ID,
+                    会员id=会员ID,
                     类别=0,
                     试卷外部信息id=试卷外部信息ID,
                 };

@@ -400,7 +400,7 @@ namespace CyvaLia.Data
 
         // Returns exams whose start lies before now and whose end lies after now, both bounds
         // exclusive, and marks those this member has already taken. A done-test row matches when
-        // its 试卷内容id equals the setting's Id.
+        // its 试卷内容id equals the setting's paper-content id (资料id of its 考试圈分类下的资料).
         public static List<考试圈中试卷设置> GetExamingTest(Guid examCircleId,Guid memberId)
         {
             CyvaLiaDataContext myDatabase = new CyvaLiaDataContext();
@@ -408,7 +408,7 @@ namespace CyvaLia.Data
             List<Guid> listTestId = new List<Guid>();
             foreach (考试圈中试卷设置 item in examCircleTestSet)
             {
-                listTestId.Add(item.Id);
+                listTestId.Add(item.考试圈分类下资料id考试圈分类下的资料.资料id);
             }
             // One query with Contains, which becomes an IN list, in place of one query per exam;
             // an empty list yields no matches.
@@ -417,7 +417,7 @@ namespace CyvaLia.Data
             {
                 foreach (考试圈中试卷设置 item in examCircleTestSet)
                 {
-                    if (memberDoneTest.试卷内容id == item.Id)
+                    if (memberDoneTest.试卷内容id == item.考试圈分类下资料id考试圈分类下的资料.资料id)
                     {
                         // Set on the loaded entities only; 是否已考试 is not a mapped column and is
                         // never saved.

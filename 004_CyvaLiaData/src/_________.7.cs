@@ -265,10 +265,9 @@ namespace CyvaLia.Data
             //这是包含底层分类的平均贡献分.
             if (不重复典范记录2.Count != 0)
             {
-                // Items filed under several subcategories are summed and then divided by the size
-                // of the first such group only, so groups of different sizes are not each averaged
-                // by their own count.
-                典范分 += 不重复典范记录2.Sum(a => a.Sum(b => b.发布贡献分 + b.附加贡献分)) / 不重复典范记录2[0].Count();
+                // An item filed under several of these categories counts its average: each group is
+                // divided by its own count (integer division).
+                典范分 += 不重复典范记录2.Sum(a => a.Sum(b => b.发布贡献分 + b.附加贡献分) / a.Count());
             }
             return 树型贡献分 + 典范分;
         }

@@ -119,7 +119,9 @@ namespace Enterprise.Tests.CyvaLiaData
     {
         // MariaDB on this machine (.ci/run starts it); SmartLinq reads "dbo.县表" as table 县表 of database dbo.
         const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test;CharSet=utf8mb4";
-        
+        // Ids in the rows below: papers a…, members b…, questions c…, ranking rows 1… to 4….
+        const string 试卷 = "a0000000-0000-0000-0000-000000000000", 甲 = "b1000000-0000-0000-0000-000000000000";
+
         /// <summary>Runs 建表, then 动作 in a domain whose configuration file names the database; gives back what 动作 left as "结果".</summary>
         static object 在站点配置下运行(string 建表, CrossAppDomainDelegate 动作)
         {
@@ -160,6 +162,41 @@ INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '
         {
             List<县> 县列表 = 县.根据城市id得到该城市下的所有县(7);
             结果(string.Join(",", 县列表.OrderBy(a => a.ID).Select(a => a.ID + ":" + a.县名 + ":" + a.城市ID)));
+        }
+
+        [Fact]
+        public void 试卷排名取得分最高的几名()
+        {
+            Assert.Equal("乙90,丙75", 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.试卷排名表, dbo.会员表;
+CREATE TABLE dbo.试卷排名表 (ID char(36) PRIMARY KEY, 试卷外部信息ID char(36), 会员ID char(36), 得分 decimal(9,1));
+CREATE TABLE dbo.会员表 (ID char(36), 用户名 text, 密码 text, 昵称 text, 邮箱 text, 角色 int, 真实姓名 text, 手机 text, 县ID int, 头像 text, 个性签名 text,
+  积分 int, 激活状态 bit, 账号是否可用 bit, 注册日期 datetime, 性别 int, 上次登录时间 datetime, 本次登录时间 datetime, 出卷数量 int, 出题数量 int);
+INSERT INTO dbo.试卷排名表 VALUES ('10000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b1000000-0000-0000-0000-000000000000', 60),
+  ('20000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b2000000-0000-0000-0000-000000000000', 90),
+  ('30000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b3000000-0000-0000-0000-000000000000', 75),
+  ('40000000-0000-0000-0000-000000000000', 'a9000000-0000-0000-0000-000000000000', 'b1000000-0000-0000-0000-000000000000', 100);
+INSERT INTO dbo.会员表 (ID, 用户名) VALUES ('b1000000-0000-0000-0000-000000000000', '甲'), ('b2000000-0000-0000-0000-000000000000', '乙'), ('b3000000-0000-0000-0000-000000000000', '丙');", 取前两名));
+        }
+
+        static void 取前两名()
+        {
+            结果(string.Join(",", 试卷排名.得到试卷排名(new Guid(试卷), 2).Select(a => a.会员.用户名 + a.得分)));
+        }
+
+        [Fact]
+        public void 会员的公开试卷是状态为保存时的0且已公开的()
+        {
+            Assert.Equal(1, 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.试卷外部信息表;
+CREATE TABLE dbo.试卷外部信息表 (ID char(36), 名称 text, 说明 text, 浏览次数 int, 考试时长 int, 创建人ID char(36), 创建时间 datetime, 及格条件 int, 试卷状态Enum int, 做过该试卷的人数 int,
+  客观题平均分 decimal, 客观题总分 decimal, 评分 decimal, 评分人数 int, 公开时间 datetime, 合并到的试卷外部信息ID char(36), 最新更新时间 datetime, 总分 int, 试卷内容ID char(36));
+INSERT INTO dbo.试卷外部信息表 (ID, 创建人ID, 试卷状态Enum, 公开时间) VALUES (UUID(), 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01'),
+  (UUID(), 'b1000000-0000-0000-0000-000000000000', 0, '2110-01-01'), (UUID(), 'b1000000-0000-0000-0000-000000000000', 1, '2012-01-01'),
+  (UUID(), 'b2000000-0000-0000-0000-000000000000', 0, '2012-01-01');", 数甲的公开试卷));
+        }
+
+        static void 数甲的公开试卷()
+        {
+            结果(试卷外部信息.得到某会员出的所有公开试卷数量(new Guid(甲)));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using CyvaLia.Data;
 using Xunit;
 
@@ -32,17 +33,34 @@ namespace Enterprise.Tests.CyvaLiaDataContent
         [Fact]
         public void 计算分类贡献分_父分类平均分加本分类和子分类的分()
         {
-            Guid a = Guid.NewGuid(), b = Guid.NewGuid(), c = Guid.NewGuid();
+            Guid a = Guid.NewGuid(), b = Guid.NewGuid(), c = Guid.NewGuid(), d = Guid.NewGuid();
             var 贡献 = new List<会员单分类贡献分>
             {
                 new 会员单分类贡献分 { 相关ID = a, 分类名称 = "理科", 发布贡献分 = 2, 附加贡献分 = 1 },
                 new 会员单分类贡献分 { 相关ID = b, 分类名称 = "代数", 发布贡献分 = 2 },
                 new 会员单分类贡献分 { 相关ID = c, 分类名称 = "数学", 发布贡献分 = 4 },
                 new 会员单分类贡献分 { 相关ID = c, 分类名称 = "代数", 发布贡献分 = 4 },
+                new 会员单分类贡献分 { 相关ID = d, 分类名称 = "数学", 发布贡献分 = 3 },
+                new 会员单分类贡献分 { 相关ID = d, 分类名称 = "代数", 发布贡献分 = 3 },
+                new 会员单分类贡献分 { 相关ID = d, 分类名称 = "几何", 发布贡献分 = 3 },
             };
-            var 关联 = new 分类相关联分类 { 分类名 = "数学", 是类别的父分类集合 = new List<string> { "理科" }, 是类别的父分类数量 = 1, 子分类集合 = new List<string> { "代数" } };
+            var 关联 = new 分类相关联分类 { 分类名 = "数学", 是类别的父分类集合 = new List<string> { "理科" }, 是类别的父分类数量 = 1, 子分类集合 = new List<string> { "代数", "几何" } };
 
-            Assert.Equal(3 + 2 + 4, 会员分类贡献分集合.计算分类贡献分(贡献, 关联));
+            // 挂在几个分类下的各按自己的条数平均：c 8/2，d 9/3
+            Assert.Equal(3 + 2 + 4 + 3, 会员分类贡献分集合.计算分类贡献分(贡献, 关联));
+        }
+
+        [Fact]
+        public void 分类下试题数和试卷数_挂在父分类和子分类下的只算一次()
+        {
+            Guid 题 = Guid.NewGuid(), 卷 = Guid.NewGuid();
+            var 所属 = new[] { "数学", "代数" }.Select(a => new 所属分类表 { 相关信息id = 题, 分类名 = a })
+                .Concat(new[] { "理科", "数学", "代数" }.Select(a => new 所属分类表 { 相关信息id = 卷, 分类名 = a })).ToList();
+            var 关联 = new 分类相关联分类 { 分类名 = "数学", 是类别的父分类集合 = new List<string> { "理科" }, 是类别的父分类数量 = 1, 子分类集合 = new List<string> { "代数" } };
+            object[] 参数 = { new List<Guid> { 题 }, new List<Guid> { 卷 }, 所属, 关联 };
+
+            Assert.Equal(1, typeof(分类).GetMethod("计算某分类下试题总数", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, 参数));
+            Assert.Equal(1, typeof(分类).GetMethod("计算某分类下试卷总数", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, 参数));
         }
 
         [Fact]

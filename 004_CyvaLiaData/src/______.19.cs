@@ -135,7 +135,7 @@ namespace CyvaLia.Data
 			// patterns depend on the exact spacing and line breaks the serializer emits, so a
 			// formatting change leaves the braces unbalanced.
 			用来保存Json的变量 = 用来保存Json的变量.Replace("\"会员ID\": null", "\"公共信息\":{\"会员ID\": null");
-			用来保存Json的变量 = 用来保存Json的变量.Replace(",\r\n  \"试卷内容\"", "},\r\n  \"试卷内容\"");
+			用来保存Json的变量 = 用来保存Json的变量.Replace("," + Environment.NewLine + "  \"试卷内容\"", "}," + Environment.NewLine + "  \"试卷内容\"");
 			return 用来保存Json的变量;
 		}
 

@@ -370,10 +370,10 @@ namespace CyvaLia.Data
             // This opens a "公共信息" object just before 会员ID. It depends on the exact indented text
             // "会员ID": "<guid>".
             memberTestJson = memberTestJson.Replace(@"""会员ID"": """ + 会员ID + @"""", @"""公共信息"":{""会员ID"": """ + 会员ID + @"""");
-            // This closes the 公共信息 object before "试卷内容". It matches the CRLF plus two-space indent
-            // that Formatting.Indented produces for top-level properties, so the output must stay
-            // indented for the braces to balance.
-            memberTestJson = memberTestJson.Replace(",\r\n  \"试卷内容\"", "},\r\n  \"试卷内容\"");
+            // This closes the 公共信息 object before "试卷内容". It matches the line break (Environment.NewLine)
+            // plus two-space indent that Formatting.Indented produces for top-level properties, so the
+            // output must stay indented for the braces to balance.
+            memberTestJson = memberTestJson.Replace("," + Environment.NewLine + "  \"试卷内容\"", "}," + Environment.NewLine + "  \"试卷内容\"");
             return memberTestJson;
         }
         /// <summary>

@@ -90,7 +90,7 @@ FROM dbo.试题内容表";
         {
             int 小题型 = 得到试题的小题型(试题Json字符串);
             if (小题型 >= 40 && 小题型 < 50)
-                return 试题Json字符串.Contains("试题内容Json") ? 复合题.把试卷中复合题Json转化成试题内容(试题Json字符串) : 复合题.把Json转化成试题内容(试题Json字符串);
+                return JObject.Parse(试题Json字符串)["content"]["子小题集合"] is JArray ? 复合题.把试卷中复合题Json转化成试题内容(试题Json字符串) : 复合题.把Json转化成试题内容(试题Json字符串);
             if (小题型 >= 60 && 小题型 < 70)
                 return 问答题.把Json转化成试题内容(试题Json字符串);
             switch (小题型)

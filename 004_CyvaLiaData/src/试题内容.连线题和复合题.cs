@@ -145,8 +145,8 @@ namespace CyvaLia.Data
         }
 
         /// <summary>
-        /// 试卷和抓取网页里的复合题：子小题按各自的小题型解析。子小题可以带 试题内容Json（整道题的Json），
-        /// 否则它本身就是子小题的 content。
+        /// 带 子小题集合 的复合题（试卷、抓取网页里的和 转化成Json带答案 写的）：子小题按各自的小题型解析。
+        /// 子小题可以带 试题内容Json（整道题的Json），否则它本身就是子小题的 content。
         /// </summary>
         public static 复合题 把试卷中复合题Json转化成试题内容(string 试题Json字符串)
         {

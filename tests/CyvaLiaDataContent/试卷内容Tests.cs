@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Web;
 using CyvaLia.Data;
+using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -51,15 +52,21 @@ namespace Enterprise.Tests.CyvaLiaDataContent
             Assert.Null(JObject.Parse(试题集合[1].试题内容Json)["content"]["答案"]);
         }
 
-        [Fact]
-        public void 会员答卷Json解析出各题型的回答()
+        /// <summary>当前用户ID 读的是请求的 cookie</summary>
+        static void 以会员登录(Guid 会员)
         {
-            Guid 会员 = Guid.NewGuid();
             // A request's cookies and the serializer's configuration need the application paths under Mono.
             if (AppDomain.CurrentDomain.GetData(".appPath") == null) AppDomain.CurrentDomain.SetData(".appPath", Path.GetTempPath());
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
             HttpContext.Current.Request.Cookies.Add(new HttpCookie("Members") { Values = { { "UserGuid", 加密解密.Encode(会员.ToString()) } } });
+        }
+
+        [Fact]
+        public void 会员答卷Json解析出各题型的回答()
+        {
+            Guid 会员 = Guid.NewGuid();
+            以会员登录(会员);
             try
             {
                 string 完形回答 = "{\"回答的题型\":15,\"完形空格回答集合\":[{\"空格ID\":\"77777777-7777-7777-7777-777777777777\",\"回答的选项ID\":\"a0000000-0000-0000-0000-000000000001\"}]}";
@@ -81,6 +88,74 @@ namespace Enterprise.Tests.CyvaLiaDataContent
             {
                 HttpContext.Current = null;
             }
+        }
+
+        // MariaDB on this machine (.ci/run starts it): 转化成Json带试卷内容 reads each question from dbo.试题内容表.
+        const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test;CharSet=utf8mb4";
+
+        [Fact]
+        public void 会员答卷带试卷内容写出的Json能解析并读回_公共信息中有会员ID()
+        {
+            Guid 会员 = Guid.NewGuid(), 单选ID = Guid.NewGuid(), 判断ID = Guid.NewGuid();
+            using (var c = new MySqlConnection(连接))
+            {
+                c.Open();
+                var 命令 = new MySqlCommand(@"CREATE DATABASE IF NOT EXISTS dbo; CREATE TABLE IF NOT EXISTS dbo.试题内容表 (ID char(36) PRIMARY KEY, 解题思路 text, 题干HTML text, 题干文本 text,
+试题外部信息ID char(36), 操作时间 datetime, 操作人ID char(36), 小题型Enum int, 父试题内容ID char(36), 本题在复合题中顺序 tinyint, Json字符串 text);
+INSERT INTO dbo.试题内容表 (ID, 小题型Enum, Json字符串) VALUES (@单选, 11, @单选Json), (@判断, 20, @判断Json);", c);
+                命令.Parameters.AddWithValue("@单选", 单选ID.ToString());
+                命令.Parameters.AddWithValue("@判断", 判断ID.ToString());
+                命令.Parameters.AddWithValue("@单选Json", JObject.Parse(单选)["content"].ToString());
+                命令.Parameters.AddWithValue("@判断Json", JObject.Parse(判断)["content"].ToString());
+                命令.ExecuteNonQuery();
+            }
+            string config = Path.Combine(Path.GetTempPath(), "cyvalia-data-test.config");
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"CyvaLiaConnectionString\" providerName=\"MySqlConnector\" connectionString=\"" + 连接 + "\" /></connectionStrings></configuration>");
+            // SmartLinq reads the connection string from the configuration file, so the answer sheet is written in a domain that has one.
+            AppDomain domain = AppDomain.CreateDomain("CyvaLia.Data", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.SetData("会员", 会员);
+                domain.SetData("试题", new[] { 单选ID, 判断ID });
+                domain.DoCallBack(写出答卷);
+                string json = (string)domain.GetData("Json");
+
+                Assert.Equal(会员, (Guid)JObject.Parse(json)["公共信息"]["会员ID"]);
+                以会员登录(会员);
+                List<试卷大题中试题> 试题集合 = 会员做过的试卷.把Json转化成会员做过的试卷(json).试卷内容.试卷中大题集合[0].试卷大题中试题集合;
+                Assert.Equal(new Guid("a0000000-0000-0000-0000-000000000001"), Assert.IsType<会员单选题回答>(试题集合[0].该题考试回答).回答的选项ID);
+                Assert.True(Assert.IsType<会员判断题回答>(试题集合[1].该题考试回答).回答答案);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+                AppDomain.Unload(domain);
+                using (var c = new MySqlConnection(连接))
+                {
+                    c.Open();
+                    var 命令 = new MySqlCommand("DELETE FROM dbo.试题内容表 WHERE ID IN (@单选, @判断)", c);
+                    命令.Parameters.AddWithValue("@单选", 单选ID.ToString());
+                    命令.Parameters.AddWithValue("@判断", 判断ID.ToString());
+                    命令.ExecuteNonQuery();
+                }
+            }
+        }
+
+        static void 写出答卷()
+        {
+            Guid[] 试题 = (Guid[])AppDomain.CurrentDomain.GetData("试题");
+            var 答卷 = new 会员做过的试卷
+            {
+                会员ID = (Guid)AppDomain.CurrentDomain.GetData("会员"),
+                // given, so that writing them reads neither 会员表 nor 所属分类表
+                试卷外部信息 = new 试卷外部信息 { 创建人 = new 会员(), 分类列表 = new List<所属分类>() },
+                试卷内容 = new 试卷内容 { 试卷中大题集合 = new List<试卷中大题> { new 试卷中大题 { 试卷大题中试题集合 = new List<试卷大题中试题>
+                {
+                    new 试卷大题中试题 { 试题内容ID = 试题[0], 该题考试回答 = new 会员单选题回答 { 回答的题型 = 11, 回答的选项ID = new Guid("a0000000-0000-0000-0000-000000000001") } },
+                    new 试卷大题中试题 { 试题内容ID = 试题[1], 该题考试回答 = new 会员判断题回答 { 回答的题型 = 20, 回答答案 = true } },
+                } } } },
+            };
+            AppDomain.CurrentDomain.SetData("Json", 答卷.转化成Json带试卷内容());
         }
     }
 }

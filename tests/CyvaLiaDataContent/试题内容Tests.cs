@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CyvaLia.Data;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -51,6 +52,23 @@ namespace Enterprise.Tests.CyvaLiaDataContent
             复合题 复合 = 复合题.把试卷中复合题Json转化成试题内容("{\"content\":{\"ID\":\"11111111-1111-1111-1111-111111111111\",\"小题型Enum\":\"41\",\"子小题集合\":[{\"试题内容Json\":{\"content\":" + 单选 + ",\"outside\":null}}," + 判断 + "]}}");
             Assert.IsType<单选题>(复合.子小题集合[0]);
             Assert.True(((判断题)复合.子小题集合[1]).答案);
+        }
+
+        [Fact]
+        public void 复合题带答案写出后读回_子小题保持题型_去掉答案后保留选项()
+        {
+            string 带答案 = 复合题.把试卷中复合题Json转化成试题内容("{\"content\":{" + 公共 + "\"小题型Enum\":\"41\",\"子小题集合\":[" + 单选 + "," + 判断 + "]}}").转化成Json带答案();
+
+            复合题 读回 = (复合题)试题内容.把Json转化成相应题型("{\"content\":" + 带答案 + "}");
+            Assert.Equal("乙", Assert.IsType<单选题>(读回.子小题集合[0]).答案文本);
+            Assert.True(Assert.IsType<判断题>(读回.子小题集合[1]).答案);
+
+            var 试题 = new 试卷大题中试题 { 试题内容Json = "{\"content\":" + 带答案 + ",\"outside\":null}" };
+            试卷内容.去掉试卷中的试题的答案(new 试卷内容 { 试卷中大题集合 = new List<试卷中大题> { new 试卷中大题 { 试卷大题中试题集合 = new List<试卷大题中试题> { 试题 } } } });
+            JToken 子小题 = JObject.Parse(试题.试题内容Json)["content"]["子小题集合"];
+            Assert.Equal("乙", (string)子小题[0]["选项列表"][1]["选项内容文本"]);
+            Assert.Null(子小题[0]["答案ID"]);
+            Assert.Null(子小题[1]["答案"]);
         }
 
         [Fact]

@@ -233,7 +233,9 @@ namespace CyvaLia.Data
 				if (this._县id != value)
 				{
 					if (this._县id县表.HasLoadedOrAssignedValue)
+					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging("县id");
 					this._县id = value;
 					this.SendPropertyChanged("县id");
@@ -716,7 +718,9 @@ namespace CyvaLia.Data
 						this._县id = value.Id;
 					}
 					else
+					{
 						this._县id = null;
+					}
 					this.SendPropertyChanged("县id县表");
 				}
 			}
@@ -1678,7 +1682,9 @@ namespace CyvaLia.Data
 					}
 					this._会员id总分排名表List.Entity = value;
 					if (value != null)
+					{
 						value.会员id会员表 = this;
+					}
 					this.SendPropertyChanged("会员id总分排名表List");
 				}
 			}
@@ -1726,8 +1732,7 @@ namespace CyvaLia.Data
 
 		public override void Detach()
 		{
-			if (!this.IsAttached())
-				return;
+			if (!this.IsAttached()) return;
 
 			base.Detach();
 			this._县id县表 = Detach<县表>(this._县id县表);

@@ -91,7 +91,9 @@ namespace CyvaLia.Data
             {
                 string so = submitter.ToString().Replace("\"", "");
                 if (so.Length != 36 && so.Length != 0)
+                {
                     content["提交人ID"] = new Guid(加密解密.Decode(so)).ToString();
+                }
             }
             return 解析(content);
         }
@@ -110,11 +112,17 @@ namespace CyvaLia.Data
         static 试卷内容 解析(JObject content)
         {
             foreach (JProperty p in content.Descendants().OfType<JProperty>().Where(a => a.Name == "试题内容Json" && a.Value.Type == JTokenType.Object).ToList())
+            {
                 p.Value = new JValue(p.Value.ToString(Formatting.None));
+            }
             试卷内容 试卷内容 = new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<试卷内容>(content.ToString(Formatting.None));
             foreach (试卷大题中试题 试题 in 全部试题(试卷内容).ToList())
+            {
                 foreach (试卷大题中试题 子小题 in 试题.子小题集合 ?? new List<试卷大题中试题>())
+                {
                     子小题.父试卷大题中试题id = 试题.ID;
+                }
+            }
             return 试卷内容;
         }
 
@@ -123,8 +131,9 @@ namespace CyvaLia.Data
         /// </summary>
         public static 试卷内容 给试卷内容中试题内容Json赋值(试卷内容 试卷内容, bool 是否带答案)
         {
-            foreach (试卷中大题 大题 in 试卷内容.试卷中大题集合 ?? new List<试卷中大题>())
-                foreach (试卷大题中试题 试题 in 大题.试卷大题中试题集合 ?? new List<试卷大题中试题>())
+            foreach (试卷中大题 大题 in 试卷内容.试卷中大题集合)
+            {
+                foreach (试卷大题中试题 试题 in 大题.试卷大题中试题集合)
                 {
                     试题内容 内容 = 试题内容.得到试题内容(试题.试题内容ID);
                     试题.试题内容Json = 整题Json(内容, 是否带答案);
@@ -135,8 +144,11 @@ namespace CyvaLia.Data
                         试题.子小题集合 = childIds.Select((a, i) => new 试卷大题中试题 { ID = Guid.NewGuid(), 试卷中大题ID = 大题.ID, 试题内容ID = a, 顺序 = (short)i, 每小题分值 = 试题.每小题分值 / childIds.Count }).ToList();
                     }
                     foreach (试卷大题中试题 子小题 in 试题.子小题集合 ?? new List<试卷大题中试题>())
+                    {
                         子小题.试题内容Json = 整题Json(试题内容.得到试题内容(子小题.试题内容ID), 是否带答案);
+                    }
                 }
+            }
             return 试卷内容;
         }
 
@@ -166,19 +178,25 @@ namespace CyvaLia.Data
         public static 试卷内容 去掉试卷中的试题的答案(试卷内容 试卷内容)
         {
             foreach (试卷大题中试题 试题 in 全部试题(试卷内容).Where(a => !string.IsNullOrEmpty(a.试题内容Json)))
+            {
                 试题.试题内容Json = 整题Json(试题内容.把Json转化成相应题型(试题.试题内容Json), false);
+            }
             return 试卷内容;
         }
 
         static IEnumerable<试卷大题中试题> 全部试题(试卷内容 试卷内容)
         {
-            foreach (试卷中大题 大题 in 试卷内容.试卷中大题集合 ?? new List<试卷中大题>())
-                foreach (试卷大题中试题 试题 in 大题.试卷大题中试题集合 ?? new List<试卷大题中试题>())
+            foreach (试卷中大题 大题 in 试卷内容.试卷中大题集合)
+            {
+                foreach (试卷大题中试题 试题 in 大题.试卷大题中试题集合)
                 {
                     yield return 试题;
                     foreach (试卷大题中试题 子小题 in 试题.子小题集合 ?? new List<试卷大题中试题>())
+                    {
                         yield return 子小题;
+                    }
                 }
+            }
         }
 
         const string 反斜杠 = "扛扛";
@@ -191,7 +209,9 @@ namespace CyvaLia.Data
         public static void 替换Json的扛(试卷内容 试卷内容)
         {
             foreach (试卷大题中试题 试题 in 全部试题(试卷内容).Where(a => a.试题内容Json != null))
+            {
                 试题.试题内容Json = 试题.试题内容Json.Replace("\\", 反斜杠).Replace("\"", 引号);
+            }
         }
 
         public static string 还原Json的扛(string json)
@@ -218,7 +238,7 @@ namespace CyvaLia.Data
             row.提交备注 = 提交备注 ?? "";
             row.及格条件 = 及格条件;
             db.试卷内容表.InsertOnSubmit(row);
-            List<试卷中大题> 大题集合 = 试卷中大题集合 ?? new List<试卷中大题>();
+            List<试卷中大题> 大题集合 = 试卷中大题集合;
             for (int i = 0; i < 大题集合.Count; i++)
             {
                 试卷中大题 大题 = 大题集合[i];
@@ -232,7 +252,7 @@ namespace CyvaLia.Data
                 大题row.顺序 = (short)i;
                 大题row.多选题评分策略 = 大题.多选题评分策略;
                 db.试卷中大题表.InsertOnSubmit(大题row);
-                List<试卷大题中试题> 试题集合 = 大题.试卷大题中试题集合 ?? new List<试卷大题中试题>();
+                List<试卷大题中试题> 试题集合 = 大题.试卷大题中试题集合;
                 for (int j = 0; j < 试题集合.Count; j++)
                 {
                     试题集合[j].ID = Guid.NewGuid();
@@ -254,7 +274,7 @@ namespace CyvaLia.Data
         /// </summary>
         public bool 保存抓取网页试卷(CyvaLiaDataContext db, List<所属分类> 分类列表, string 试卷网页ID, Guid memberId, 试卷外部信息表 试卷外部信息表)
         {
-            foreach (试卷大题中试题 试题 in (试卷中大题集合 ?? new List<试卷中大题>()).SelectMany(a => a.试卷大题中试题集合 ?? new List<试卷大题中试题>()).Where(a => !string.IsNullOrEmpty(a.试题内容Json)))
+            foreach (试卷大题中试题 试题 in 试卷中大题集合.SelectMany(a => a.试卷大题中试题集合).Where(a => !string.IsNullOrEmpty(a.试题内容Json)))
             {
                 Guid contentID;
                 if (试题外部信息.保存抓取网页试题(试题.试题内容Json, out contentID, 分类列表, memberId) == 2)

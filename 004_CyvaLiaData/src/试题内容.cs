@@ -90,9 +90,13 @@ FROM dbo.试题内容表";
         {
             int 小题型 = 得到试题的小题型(试题Json字符串);
             if (小题型 >= 40 && 小题型 < 50)
+            {
                 return JObject.Parse(试题Json字符串)["content"]["子小题集合"] is JArray ? 复合题.把试卷中复合题Json转化成试题内容(试题Json字符串) : 复合题.把Json转化成试题内容(试题Json字符串);
+            }
             if (小题型 >= 60 && 小题型 < 70)
+            {
                 return 问答题.把Json转化成试题内容(试题Json字符串);
+            }
             switch (小题型)
             {
                 case (int)试题类型.单选题: return 单选题.把Json转化成试题内容(试题Json字符串);
@@ -131,10 +135,14 @@ FROM dbo.试题内容表";
             JObject jo = JObject.Parse(contentJson);
             JToken id = jo["操作人ID"];
             if (id == null || id.Type == JTokenType.Null)
+            {
                 return contentJson;
+            }
             string so = id.ToString().Replace("\"", "");
             if (so.Length == 36 || so.Length == 0)
+            {
                 return contentJson;
+            }
             jo["操作人ID"] = new Guid(加密解密.Decode(so)).ToString();
             return jo.ToString(Formatting.None);
         }
@@ -163,10 +171,16 @@ FROM dbo.试题内容表";
         {
             JObject jo = token as JObject;
             if (jo != null)
+            {
                 foreach (string name in 答案字段)
+                {
                     jo.Remove(name);
+                }
+            }
             foreach (JToken child in token.Children().ToList())
+            {
                 去掉答案字段(child);
+            }
         }
 
         protected string 小题型Enum加引号(string json)
@@ -180,14 +194,22 @@ FROM dbo.试题内容表";
         protected void 从Json字符串补全()
         {
             if (string.IsNullOrEmpty(Json字符串))
+            {
                 return;
+            }
             string json = Json字符串;
             Json字符串 = null;
             object parsed = new JavaScriptSerializer().Deserialize(解密操作人ID(json), GetType());
             for (Type t = GetType(); t != typeof(试题内容); t = t.BaseType)
+            {
                 foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
                     if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    {
                         p.SetValue(this, p.GetValue(parsed, null), null);
+                    }
+                }
+            }
             Json字符串 = json;
         }
         #endregion
@@ -229,7 +251,7 @@ FROM dbo.试题内容表";
 
         protected static string 连接(IEnumerable<string> 文字)
         {
-            return string.Join(" ", (文字 ?? new string[0]).Where(a => !string.IsNullOrEmpty(a)));
+            return string.Join(" ", 文字.Where(a => !string.IsNullOrEmpty(a)));
         }
         #endregion
 
@@ -279,10 +301,12 @@ FROM dbo.试题内容表";
             自由题选项组表 group = new 自由题选项组表();
             group.Id = 选项组ID == Guid.Empty ? Guid.NewGuid() : 选项组ID;
             db.自由题选项组表.InsertOnSubmit(group);
-            for (int i = 0; i < (选项集合 ?? new List<选项>()).Count; i++)
+            for (int i = 0; i < 选项集合.Count; i++)
             {
                 if (选项集合[i].ID == Guid.Empty)
+                {
                     选项集合[i].ID = Guid.NewGuid();
+                }
                 自由题选项表 option = new 自由题选项表();
                 option.Id = 选项集合[i].ID;
                 option.选项内容html = 选项集合[i].选项内容HTML ?? "";

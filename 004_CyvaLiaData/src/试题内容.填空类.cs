@@ -25,7 +25,7 @@ namespace CyvaLia.Data
             get
             {
                 if (base.答案文本 != null) return base.答案文本;
-                return string.Join(";", (填空空格集合 ?? new List<填空空格>()).Select(a => string.Join("/", (a.填空空格答案集合 ?? new List<填空空格答案>()).Select(b => b.答案内容))));
+                return string.Join(";", 填空空格集合.Select(a => string.Join("/", a.填空空格答案集合.Select(b => b.答案内容))));
             }
             set { base.答案文本 = value; }
         }
@@ -42,7 +42,7 @@ namespace CyvaLia.Data
 
         protected override void 保存答案(CyvaLiaDataContext db)
         {
-            List<填空空格> spaces = 填空空格集合 ?? new List<填空空格>();
+            List<填空空格> spaces = 填空空格集合;
             for (int i = 0; i < spaces.Count; i++)
             {
                 自由题空格表 space = new 自由题空格表();
@@ -51,7 +51,7 @@ namespace CyvaLia.Data
                 space.顺序 = (byte)i;
                 space.空格类型 = (byte)小题型Enum;
                 db.自由题空格表.InsertOnSubmit(space);
-                List<填空空格答案> answers = spaces[i].填空空格答案集合 ?? new List<填空空格答案>();
+                List<填空空格答案> answers = spaces[i].填空空格答案集合;
                 for (int j = 0; j < answers.Count; j++)
                 {
                     自由题填空答案表 answer = new 自由题填空答案表();
@@ -90,7 +90,7 @@ namespace CyvaLia.Data
             get
             {
                 List<选项> options = 选项组 == null ? new List<选项>() : 选项组.选项集合;
-                return (选词空格集合 ?? new List<选词空格>()).Select(a => a.答案文本 ?? options.Where(b => b.ID == a.答案ID).Select(b => b.选项内容文本).FirstOrDefault()).ToList();
+                return 选词空格集合.Select(a => a.答案文本 ?? options.Where(b => b.ID == a.答案ID).Select(b => b.选项内容文本).FirstOrDefault()).ToList();
             }
         }
 
@@ -115,9 +115,11 @@ namespace CyvaLia.Data
         {
             if (选项组 == null) return;
             选项组.ID = 保存选项组(db, 选项组.选项集合, 选项组.ID);
-            List<选词空格> spaces = 选词空格集合 ?? new List<选词空格>();
+            List<选词空格> spaces = 选词空格集合;
             for (int i = 0; i < spaces.Count; i++)
+            {
                 spaces[i].ID = 保存选择空格(db, spaces[i].ID, (byte)i, 选项组.ID, new[] { spaces[i].答案ID });
+            }
         }
 
         [SmartSQL]
@@ -152,7 +154,7 @@ namespace CyvaLia.Data
         {
             get
             {
-                return (单选空格集合 ?? new List<单选空格>()).Select(a => a.答案文本 ?? a.选项组.选项集合.Where(b => b.ID == a.答案ID).Select(b => b.选项内容文本).FirstOrDefault()).ToList();
+                return 单选空格集合.Select(a => a.答案文本 ?? a.选项组.选项集合.Where(b => b.ID == a.答案ID).Select(b => b.选项内容文本).FirstOrDefault()).ToList();
             }
         }
 
@@ -170,12 +172,12 @@ namespace CyvaLia.Data
 
         public override string 生成查询内容()
         {
-            return 连接(new[] { base.生成查询内容() }.Concat((单选空格集合 ?? new List<单选空格>()).SelectMany(a => a.选项组.选项集合).Select(a => a.选项内容文本)));
+            return 连接(new[] { base.生成查询内容() }.Concat(单选空格集合.SelectMany(a => a.选项组.选项集合).Select(a => a.选项内容文本)));
         }
 
         protected override void 保存答案(CyvaLiaDataContext db)
         {
-            List<单选空格> spaces = 单选空格集合 ?? new List<单选空格>();
+            List<单选空格> spaces = 单选空格集合;
             for (int i = 0; i < spaces.Count; i++)
             {
                 spaces[i].选项组ID = 保存选项组(db, spaces[i].选项组.选项集合, spaces[i].选项组.ID);

@@ -54,9 +54,9 @@ namespace CyvaLia.Data
         {
             get
             {
-                List<连线题选项> left = 连线题左选项集合 ?? new List<连线题选项>();
-                List<连线题选项> right = 连线题右选项集合 ?? new List<连线题选项>();
-                return (连线题答案集合 ?? new List<连线题答案>()).Select(a =>
+                List<连线题选项> left = 连线题左选项集合;
+                List<连线题选项> right = 连线题右选项集合;
+                return 连线题答案集合.Select(a =>
                     left.Where(b => b.ID == a.连线题左选项ID).Select(b => b.选项内容文本).FirstOrDefault() + "-" +
                     right.Where(b => b.ID == a.连线题右选项ID).Select(b => b.选项内容文本).FirstOrDefault()).ToList();
             }
@@ -76,14 +76,14 @@ namespace CyvaLia.Data
 
         public override string 生成查询内容()
         {
-            return 连接(new[] { base.生成查询内容() }.Concat((连线题左选项集合 ?? new List<连线题选项>()).Concat(连线题右选项集合 ?? new List<连线题选项>()).Select(a => a.选项内容文本)));
+            return 连接(new[] { base.生成查询内容() }.Concat(连线题左选项集合.Concat(连线题右选项集合).Select(a => a.选项内容文本)));
         }
 
         protected override void 保存答案(CyvaLiaDataContext db)
         {
             保存选项(db, 连线题左选项集合, 0);
             保存选项(db, 连线题右选项集合, 1);
-            List<连线题答案> answers = 连线题答案集合 ?? new List<连线题答案>();
+            List<连线题答案> answers = 连线题答案集合;
             for (int i = 0; i < answers.Count; i++)
             {
                 连线题答案表 row = new 连线题答案表();
@@ -98,7 +98,6 @@ namespace CyvaLia.Data
 
         void 保存选项(CyvaLiaDataContext db, List<连线题选项> options, byte 连线标记)
         {
-            options = options ?? new List<连线题选项>();
             for (int i = 0; i < options.Count; i++)
             {
                 连线题选项表 row = new 连线题选项表();
@@ -161,9 +160,13 @@ namespace CyvaLia.Data
                 JToken json = child["试题内容Json"];
                 string childJson;
                 if (json == null || json.Type == JTokenType.Null)
+                {
                     childJson = "{\"content\":" + child.ToString(Formatting.None) + "}";
+                }
                 else
+                {
                     childJson = json.Type == JTokenType.String ? (string)json : json.ToString(Formatting.None);
+                }
                 result.子小题集合.Add(把Json转化成相应题型(childJson));
             }
             return result;
@@ -196,11 +199,13 @@ namespace CyvaLia.Data
         public override void 保存(CyvaLiaDataContext db, string 试题原始信息)
         {
             base.保存(db, 小题型Enum加引号(JsonConvert.SerializeObject(this, new 复合题不带子小题集合())));
-            List<试题内容> children = 子小题集合 ?? new List<试题内容>();
+            List<试题内容> children = 子小题集合;
             for (int i = 0; i < children.Count; i++)
             {
                 if (children[i].ID == Guid.Empty)
+                {
                     children[i].ID = Guid.NewGuid();
+                }
                 children[i].父试题内容ID = ID;
                 children[i].试题外部信息ID = 试题外部信息ID;
                 children[i].操作人ID = 操作人ID;

@@ -22,7 +22,7 @@ namespace CyvaLia.Data
         [JsonIgnore]
         public override string 答案文本
         {
-            get { return base.答案文本 ?? (选项列表 ?? new List<选项>()).Where(a => a.ID == 答案ID).Select(a => a.选项内容文本).FirstOrDefault(); }
+            get { return base.答案文本 ?? 选项列表.Where(a => a.ID == 答案ID).Select(a => a.选项内容文本).FirstOrDefault(); }
             set { base.答案文本 = value; }
         }
 
@@ -33,7 +33,7 @@ namespace CyvaLia.Data
 
         public override string 生成查询内容()
         {
-            return 连接(new[] { base.生成查询内容() }.Concat((选项列表 ?? new List<选项>()).Select(a => a.选项内容文本)));
+            return 连接(new[] { base.生成查询内容() }.Concat(选项列表.Select(a => a.选项内容文本)));
         }
 
         protected override void 保存答案(CyvaLiaDataContext db)
@@ -65,7 +65,7 @@ namespace CyvaLia.Data
             {
                 if (base.答案文本 != null) return base.答案文本;
                 List<Guid> ids = 答案ID集合 ?? new List<Guid>();
-                return string.Join(",", (选项列表 ?? new List<选项>()).Where(a => ids.Contains(a.ID)).Select(a => a.选项内容文本));
+                return string.Join(",", 选项列表.Where(a => ids.Contains(a.ID)).Select(a => a.选项内容文本));
             }
             set { base.答案文本 = value; }
         }
@@ -77,12 +77,12 @@ namespace CyvaLia.Data
 
         public override string 生成查询内容()
         {
-            return 连接(new[] { base.生成查询内容() }.Concat((选项列表 ?? new List<选项>()).Select(a => a.选项内容文本)));
+            return 连接(new[] { base.生成查询内容() }.Concat(选项列表.Select(a => a.选项内容文本)));
         }
 
         protected override void 保存答案(CyvaLiaDataContext db)
         {
-            保存选择空格(db, Guid.Empty, 0, 保存选项组(db, 选项列表), 答案ID集合 ?? new List<Guid>());
+            保存选择空格(db, Guid.Empty, 0, 保存选项组(db, 选项列表), 答案ID集合);
         }
 
         [SmartSQL]
@@ -192,13 +192,15 @@ namespace CyvaLia.Data
 
         public override string 生成查询内容()
         {
-            return 连接(new[] { base.生成查询内容() }.Concat((选项组集合 ?? new List<选项组>()).SelectMany(a => a.选项集合).Select(a => a.选项内容文本)));
+            return 连接(new[] { base.生成查询内容() }.Concat(选项组集合.SelectMany(a => a.选项集合).Select(a => a.选项内容文本)));
         }
 
         protected override void 保存答案(CyvaLiaDataContext db)
         {
-            foreach (选项组 group in 选项组集合 ?? new List<选项组>())
+            foreach (选项组 group in 选项组集合)
+            {
                 group.ID = 保存选项组(db, group.选项集合, group.ID);
+            }
         }
 
         [SmartSQL]

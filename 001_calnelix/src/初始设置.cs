@@ -61,6 +61,8 @@ namespace calnelix
             else
             {
                 服务器单选.Checked = true;
+                // The site's default SQL CE data file, as the shipped Web.config names it (|DataDirectory|\TorsaZo.sdf).
+                数据文件.Text = Application.StartupPath + "\\TorsaZo\\App_Data\\TorsaZo.sdf";
                 服务器.Text = 配置.服务器地址;
                 数据库.Text = 配置.数据库名;
                 用户.Text = 配置.用户;

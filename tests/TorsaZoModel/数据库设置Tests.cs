@@ -63,7 +63,8 @@ namespace Enterprise.Tests.TorsaZoModel
                 Assert.Equal(new[] { "localhost", "TorsaZo", "sa", "test" }, new[] { "服务器", "数据库", "用户", "密码" }.Select(名称 => 界面.字段<Control>(窗口, 名称).Text));
                 界面.字段<RadioButton>(窗口, "服务器单选").Checked = false;
                 界面.字段<RadioButton>(窗口, "CE单选").Checked = true;
-                界面.字段<TextBox>(窗口, "数据文件").Text = 数据文件;
+                // The data-file box is left as the form shows it after a SQL Server setting: the site's default file.
+                Assert.Equal(数据文件, 界面.字段<TextBox>(窗口, "数据文件").Text);
                 窗口.提交();
                 Assert.Contains("provider=System.Data.SqlServerCe.4.0;provider connection string=\"Data Source=" + 数据文件 + "\"", 连接串());
                 是此库("SqlCe.dll", "System.Data.SqlServerCe.4.0");

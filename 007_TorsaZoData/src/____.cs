@@ -100,14 +100,14 @@ namespace TorsaZo.Data
             {
                 string 考生总分数据范围 = string.Empty;
                 int count = 0;
-                // Scores are compared as integers, so "< (i+1)*step + 1" means "<= (i+1)*step".
+                // Scores are decimal (partial credit): a band takes the scores above i*step up to (i+1)*step inclusive.
                 // The first band covers everything up to step, including 0 and any negative score.
                 // When there is only one band this branch handles it, so the range label shows
                 // step rather than totalScore.
                 if (i == 0)
                 {
                     考生总分数据范围 = i * model.间隔值 + "-" + (i + 1) * model.间隔值;
-                    count = list.Where(a => a.总得分 < (i + 1) * model.间隔值 + 1).Count();
+                    count = list.Where(a => a.总得分 <= (i + 1) * model.间隔值).Count();
                 }
                 else if (i == 间隔值个数 - 1)
                 {
@@ -116,10 +116,10 @@ namespace TorsaZo.Data
                 }
                 else
                 {
-                    // Middle bands run from i*step+1 to (i+1)*step, so each score lands in exactly
+                    // Middle bands are labelled i*step+1 to (i+1)*step; each score lands in exactly
                     // one band. Example: step 30, i=1 gives "31-60".
                     考生总分数据范围 = i * model.间隔值 + 1 + "-" + (i + 1) * model.间隔值;
-                    count = list.Where(a => a.总得分 > (i) * model.间隔值 && a.总得分 < (i + 1) * model.间隔值 + 1).Count();
+                    count = list.Where(a => a.总得分 > (i) * model.间隔值 && a.总得分 <= (i + 1) * model.间隔值).Count();
                 }
                 间隔值列表.Add(考生总分数据范围);
                 人数列表.Add(count);

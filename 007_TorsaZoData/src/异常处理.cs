@@ -10,7 +10,7 @@ namespace TorsaZo.Data
     {
         /// <summary>
         /// 得到异常信息
-        /// 1、2：爱考网账号的状态（爱考网返回）；3：无法连接爱考网；4、5：绑定已有账号时用户名或密码不对；
+        /// 1、2：主站账号的状态（主站返回）；3：无法连接主站；4、5：绑定已有账号时用户名或密码不对；
         /// 6：本地账号已绑定；7、8：绑定新账号时用户名或邮箱已被注册
         /// </summary>
         /// <param name="异常编号"></param>
@@ -20,33 +20,33 @@ namespace TorsaZo.Data
             switch (异常编号)
             {
                 case 1:
-                    return "该爱考网账号已被锁定！";
+                    return "该主站账号已被锁定！";
                 case 2:
-                    return "该爱考网账号还未激活！";
+                    return "该主站账号还未激活！";
                 case 3:
                     return 得到无法连接爱考网异常信息();
                 case 4:
-                    return "爱考网账号不存在！";
+                    return "主站账号不存在！";
                 case 5:
-                    return "爱考网账号的密码错误！";
+                    return "主站账号的密码错误！";
                 case 6:
-                    return "您已绑定了爱考网账号！";
+                    return "您已绑定了主站账号！";
                 case 7:
-                    return "该用户名已在爱考网注册！";
+                    return "该用户名已在主站注册！";
                 case 8:
-                    return "该邮箱已在爱考网注册！";
+                    return "该邮箱已在主站注册！";
                 default:
                     return "未知错误！";
             }
         }
 
         /// <summary>
-        /// 得到无法连接爱考网异常信息
+        /// 得到无法连接主站的异常信息
         /// </summary>
         /// <returns></returns>
         public static string 得到无法连接爱考网异常信息()
         {
-            return "无法连接爱考网，请检查网络后再试！";
+            return "无法连接主站，请检查网络后再试！";
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace TorsaZo.Data
         }
 
         /// <summary>
-        /// 调用爱考网服务出错时：连不上爱考网（通信失败、超时）抛出无法连接爱考网的异常，
-        /// 爱考网返回的错误和本系统的异常原样交回调用方再抛出
+        /// 调用主站服务出错时：连不上主站（通信失败、超时）抛出无法连接主站的异常，
+        /// 主站返回的错误和本系统的异常原样交回调用方再抛出
         /// </summary>
         /// <param name="ex"></param>
         public static void Catch异常处理(Exception ex)

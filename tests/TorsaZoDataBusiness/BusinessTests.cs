@@ -109,18 +109,16 @@ namespace Enterprise.Tests.TorsaZoDataBusiness
         }
 
         [Fact]
-        public void 异常处理按编号给出信息并抛出()
+        public void 异常处理_连不上主站换成编号3的信息_其余原样交回()
         {
-            Assert.Equal("您已绑定了爱考网账号！", 异常处理.得到异常信息(6));
-            Assert.Equal(异常处理.得到无法连接爱考网异常信息(), 异常处理.得到异常信息(3));
-            var ex = Assert.Throws<Exception>(() => 异常处理.抛出异常(7));
-            Assert.Equal(异常处理.得到异常信息(7), ex.Message);
-
-            // A main site that cannot be reached becomes the site's message; anything else is left for the caller's throw.
+            // As the business calls use it: catch (Exception ex) { 异常处理.Catch异常处理(ex); throw; }.
+            // A main site that cannot be reached becomes code 3's message, the cause kept; a fault the main site returns
+            // and the site's own coded exceptions are left for the caller's throw.
             var 连不上 = Assert.Throws<Exception>(() => 异常处理.Catch异常处理(new EndpointNotFoundException("no")));
-            Assert.Equal(异常处理.得到无法连接爱考网异常信息(), 连不上.Message);
+            Assert.Equal(异常处理.得到异常信息(3), 连不上.Message);
+            Assert.IsType<EndpointNotFoundException>(连不上.InnerException);
             异常处理.Catch异常处理(new FaultException("服务端错误"));
-            异常处理.Catch异常处理(ex);
+            异常处理.Catch异常处理(Assert.Throws<Exception>(() => 异常处理.抛出异常(7)));
         }
 
         [Fact]

@@ -118,8 +118,17 @@ namespace Enterprise.Tests.TorsaZoModel
             List<string> 类 = 类的事实().ToList(), 不符 = new List<string>();
             foreach (string 库名 in new[] { "SqlCe.dll", "SqlServer.dll" })
             {
-                var 模型 = 模型的事实(Assembly.Load(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TorsaZo/dll", 库名)))).ToList();
+                var 库 = Assembly.Load(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TorsaZo/dll", 库名)));
+                var 模型 = 模型的事实(库).ToList();
                 不符.AddRange(类.Except(模型).Select(f => 库名 + " 模型缺: " + f).Concat(模型.Except(类).Select(f => 库名 + " 类中没有: " + f)));
+                // No caller sets an int key before adding its row (绑定账号表.ID): the database generates it, or EF sends 0.
+                XElement ssdl = 资源(库, "TorsaZo.ssdl");
+                XNamespace s = ssdl.Name.Namespace;
+                不符.AddRange(from 表 in ssdl.Elements(s + "EntityType")
+                            from 键 in 表.Element(s + "Key").Elements(s + "PropertyRef")
+                            let 列 = 表.Elements(s + "Property").Single(e => (string)e.Attribute("Name") == (string)键.Attribute("Name"))
+                            where (string)列.Attribute("Type") == "int" && (string)列.Attribute("StoreGeneratedPattern") != "Identity"
+                            select 库名 + " 键不由库生成: " + (string)表.Attribute("Name") + "." + (string)列.Attribute("Name"));
             }
             Assert.True(不符.Count == 0, string.Join(Environment.NewLine, 不符));
             // EF4 needs an [assembly: EdmRelationship] for each relationship that a navigation property names.

@@ -64,8 +64,9 @@ namespace CyvaLia.Data
             get
             {
                 if (base.答案文本 != null) return base.答案文本;
+                List<选项> options = 选项列表;
                 List<Guid> ids = 答案ID集合 ?? new List<Guid>();
-                return string.Join(",", 选项列表.Where(a => ids.Contains(a.ID)).Select(a => a.选项内容文本));
+                return string.Join(",", options.Where(a => ids.Contains(a.ID)).Select(a => a.选项内容文本));
             }
             set { base.答案文本 = value; }
         }

@@ -39,6 +39,21 @@ namespace Enterprise.Tests.TorsaZoModel
             界面.运行(保存并再打开);
         }
 
+        [Fact]
+        public void DataDirectory后紧跟文件名_数据文件框显示App_Data下的这个文件()
+        {
+            byte[] 原配置 = File.ReadAllBytes(站点 + "Web.config");
+            try
+            {
+                File.WriteAllText(站点 + "Web.config", Encoding.UTF8.GetString(原配置).Replace("|DataDirectory|\\TorsaZo.sdf", "|DataDirectory|TorsaZo.sdf"));
+                界面.运行(() => Assert.Equal(Application.StartupPath + "\\TorsaZo\\App_Data\\TorsaZo.sdf", 界面.字段<TextBox>(new calnelix.初始设置(), "数据文件").Text));
+            }
+            finally
+            {
+                File.WriteAllBytes(站点 + "Web.config", 原配置);
+            }
+        }
+
         static void 保存并再打开()
         {
             byte[] 原配置 = File.ReadAllBytes(站点 + "Web.config"), 原库 = File.ReadAllBytes(站点 + "bin/TorsaZo.Data.dll");

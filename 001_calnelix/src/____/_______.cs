@@ -75,8 +75,8 @@ namespace calnelix.系统配置
                         Instr = Arr[1].Replace("&quot","");
                         if (子串是否存在(Instr, "DataDirectory"))
                         {
-                            // Only the text after the last '|' is appended to the App_Data path.
-                            data.数据文件地址 = Application.StartupPath + "\\TorsaZo\\App_Data" + Instr.Split('|')[Instr.Split('|').Length - 1];
+                            // The file name after the last '|', with or without a leading '\', goes under App_Data.
+                            data.数据文件地址 = Application.StartupPath + "\\TorsaZo\\App_Data\\" + Instr.Split('|')[Instr.Split('|').Length - 1].TrimStart('\\');
                         }
                         else
                         {

@@ -227,7 +227,7 @@ namespace CyvaLia.Data
 				else
 				{
 					existing.试卷html = 网页HTML;
-					existing.是否可用 = true;
+					existing.是否可用 = 是否可用;
 					db.SubmitChanges();
 				}
 			}

@@ -17,7 +17,7 @@ namespace CyvaLia.Data
 		/// The aliases 选项组ID and 类型 make the result columns match the property names below.
 		/// </summary>
 		[SmartSQLAttribute]
-		public static string sql ="SELECT     dbo.自由题空格表.ID, dbo.自由题空格表.试题内容ID, dbo.自由题空格表.顺序, dbo.自由题空格表.自由题选项组ID as 选项组ID, dbo.自由题空格表.空格类型 as 类型, \r\n                      dbo.自由题选项空格答案表.自由题选项ID AS 选择空格答案Id\r\nFROM         dbo.自由题空格表 ";
+		public static string sql ="SELECT     dbo.自由题空格表.ID, dbo.自由题空格表.试题内容ID, dbo.自由题空格表.顺序, dbo.自由题空格表.自由题选项组ID as 选项组ID, dbo.自由题空格表.空格类型 as 类型, \r\n                      dbo.自由题选项空格答案表.自由题选项ID AS 选择空格答案Id\r\nFROM         dbo.自由题空格表 LEFT OUTER JOIN\r\n                      dbo.自由题选项空格答案表 ON dbo.自由题空格表.ID = dbo.自由题选项空格答案表.自由题空格ID ";
 		
 		
 		

@@ -288,7 +288,7 @@ namespace CyvaLia.Data
 					}
 					else
 					{
-						this._好友分组id = default(Guid);
+						this._好友分组id = default(Nullable<Guid>);
 					}
 					this.SendPropertyChanged("好友分组");
 				}

@@ -538,6 +538,7 @@ namespace CyvaLia.Data
               总分类树 subTreeSort = new 总分类树();
 
               subTreeSort.分类名 = 分类名;
+              分类名 = 分类名.ToLower();
 
               List<string> listSortName = (from a in listRelation where a.系统分类名称.ToLower() == 分类名 && a.是否上级 == false select a.分类关系名称).Union(from a in listRelation where a.分类关系名称.ToLower() == 分类名 && a.是否上级 == true select a.系统分类名称).ToList();
 
@@ -636,13 +637,13 @@ namespace CyvaLia.Data
           /// <summary>
           /// Climbs one level per call and wraps the subtree in its parent, returning when no
           /// parent is found. The parent is the first match of either relation direction, so a node
-          /// with several parent rows follows only that first one. 分类名 must already be lower case,
-          /// since relation names are lowered before comparing with it.
+          /// with several parent rows follows only that first one. 分类名 and relation names are
+          /// both lowered before comparing.
           /// </summary>
           private static 总分类树 递归得到分类树(总分类树 subTree, List<系统分类上下级关系表> listRelation)
           {
               //------获取上一级----//
-        string upSort = (from a in listRelation where a.系统分类名称.ToLower() == subTree.分类名 && a.是否上级 == true select a.分类关系名称).Union(from a in listRelation where a.分类关系名称.ToLower() == subTree.分类名 && a.是否上级 == false select a.系统分类名称).FirstOrDefault();
+        string upSort = (from a in listRelation where a.系统分类名称.ToLower() == subTree.分类名.ToLower() && a.是否上级 == true select a.分类关系名称).Union(from a in listRelation where a.分类关系名称.ToLower() == subTree.分类名.ToLower() && a.是否上级 == false select a.系统分类名称).FirstOrDefault();
 
               if (upSort != null)
               {
@@ -662,9 +663,9 @@ namespace CyvaLia.Data
                       string thisSortName = nextSort.ToLower(); 
 
                       // The already-built subtree replaces its placeholder, so the expanded branch
-                      // is kept while its siblings stay collapsed. subTree.分类名 is lower case,
-                      // hence nextSort is lowered before comparing.
-                      if (thisSortName == subTree.分类名)
+                      // is kept while its siblings stay collapsed. Both names are lowered before
+                      // comparing.
+                      if (thisSortName == subTree.分类名.ToLower())
                       {
                           sortTree.子分类集合.Add(subTree);
                       }
@@ -721,7 +722,7 @@ namespace CyvaLia.Data
               }
               else
               {
-                 递归得到上一级分类(upSort,sb,listRelation );
+                 递归得到上一级分类(upSort.ToLower(),sb,listRelation );
               }
            
           

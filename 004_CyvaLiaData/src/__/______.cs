@@ -35,7 +35,15 @@ namespace CyvaLia.Data.公共
             }
             else
             {
-                return true;
+                try
+                {
+                    Guid 用户ID = 当前用户ID;
+                    return true;
+                }
+                catch
+                {
+                    return false;
+                }
             }             
 
         }      

@@ -849,7 +849,11 @@ namespace CyvaLia.Data
             }
             else
             {
-                examSort = db.考试圈分类.First(a => a.考试圈id == examCircleId && a.名称 == "试题" && a.父考试圈分类id == null);
+                examSort = db.考试圈分类.FirstOrDefault(a => a.考试圈id == examCircleId && a.名称 == "试题" && a.父考试圈分类id == null);
+                if (examSort == null)
+                {
+                    return new List<考试圈分类>();
+                }
             }
 
             examCircleSort = db.考试圈分类.Where(a=>a.父考试圈分类id == examSort.Id).OrderBy(a=>a.创建时间).ToList();

@@ -141,7 +141,7 @@ namespace CyvaLia.Data
                         );
             返回总条数 = pager.Count();
             List<CyvaLia.Data.试题外部信息> list =
-                pager.OrderByDescending(a => a.公开时间).ToList();
+                pager.OrderByDescending(a => a.公开时间).Skip(第几页 * 页的大小).Take(页的大小).ToList();
             return list;
         }
         /// <summary>
@@ -159,7 +159,7 @@ namespace CyvaLia.Data
                         );
             返回总条数 = pager.Count();
             List<CyvaLia.Data.试题外部信息> list =
-                pager.OrderByDescending(a => a.创建时间).ToList();
+                pager.OrderByDescending(a => a.创建时间).Skip(第几页 * 页的大小).Take(页的大小).ToList();
             return list;
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace CyvaLia.Data
                         );
             返回总条数 = pager.Count();
             List<CyvaLia.Data.试卷外部信息> list =
-                pager.OrderByDescending(a => a.公开时间).ToList();
+                pager.OrderByDescending(a => a.公开时间).Skip(第几页 * 页的大小).Take(页的大小).ToList();
             return list;
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace CyvaLia.Data
                         );
             返回总条数 = pager.Count();
             List<CyvaLia.Data.试卷外部信息> list =
-                pager.OrderByDescending(a => a.创建时间).ToList();
+                pager.OrderByDescending(a => a.创建时间).Skip(第几页 * 页的大小).Take(页的大小).ToList();
             return list;
         }
         /// <summary>

@@ -126,20 +126,20 @@ FROM  dbo.首页试卷表";
 
             List<IGrouping<String, 首页试卷>> grouping = new List<IGrouping<string, 首页试卷>>();
 
-            // The twelve categories are picked in a fixed order. Each must have at least one row,
-            // or First throws. Rows under any other 分类名 are left out of the result.
-            var publicServent = homeTestList.Where(a => a.Key == "公务员试卷").First();//公务员试卷IGrouping
-            var law = homeTestList.Where(a => a.Key == "司法试卷").First();//司法试卷IG
-            var accounting = homeTestList.Where(a => a.Key == "会计试卷").First();//会计试卷IG
-            var english = homeTestList.Where(a => a.Key == "英语试卷").First();//英语试卷IG
-            var computer = homeTestList.Where(a => a.Key == "计算机试卷").First();//计算机试卷IG
-            var postgraduate = homeTestList.Where(a => a.Key == "考研试卷").First();//考研试卷IG
-            var construction = homeTestList.Where(a => a.Key == "建筑试卷").First();//建筑试卷IG
-            var medicine = homeTestList.Where(a => a.Key == "医药试卷").First();//医药试卷IG
-            var vocational = homeTestList.Where(a => a.Key == "职业资格试卷").First();//职业资格试卷IG
-            var gaokao = homeTestList.Where(a => a.Key == "高考试卷").First();//高考试卷IG
-            var zhongkao = homeTestList.Where(a => a.Key == "中考试卷").First();//中考试卷IG
-            var waimao = homeTestList.Where(a => a.Key == "外贸试卷").First();//外贸试卷IG
+            // The twelve categories are picked in a fixed order. A category with no rows gives an
+            // empty group. Rows under any other 分类名 are left out of the result.
+            var publicServent = homeTestList.Where(a => a.Key == "公务员试卷").FirstOrDefault() ?? new 空分组("公务员试卷");//公务员试卷IGrouping
+            var law = homeTestList.Where(a => a.Key == "司法试卷").FirstOrDefault() ?? new 空分组("司法试卷");//司法试卷IG
+            var accounting = homeTestList.Where(a => a.Key == "会计试卷").FirstOrDefault() ?? new 空分组("会计试卷");//会计试卷IG
+            var english = homeTestList.Where(a => a.Key == "英语试卷").FirstOrDefault() ?? new 空分组("英语试卷");//英语试卷IG
+            var computer = homeTestList.Where(a => a.Key == "计算机试卷").FirstOrDefault() ?? new 空分组("计算机试卷");//计算机试卷IG
+            var postgraduate = homeTestList.Where(a => a.Key == "考研试卷").FirstOrDefault() ?? new 空分组("考研试卷");//考研试卷IG
+            var construction = homeTestList.Where(a => a.Key == "建筑试卷").FirstOrDefault() ?? new 空分组("建筑试卷");//建筑试卷IG
+            var medicine = homeTestList.Where(a => a.Key == "医药试卷").FirstOrDefault() ?? new 空分组("医药试卷");//医药试卷IG
+            var vocational = homeTestList.Where(a => a.Key == "职业资格试卷").FirstOrDefault() ?? new 空分组("职业资格试卷");//职业资格试卷IG
+            var gaokao = homeTestList.Where(a => a.Key == "高考试卷").FirstOrDefault() ?? new 空分组("高考试卷");//高考试卷IG
+            var zhongkao = homeTestList.Where(a => a.Key == "中考试卷").FirstOrDefault() ?? new 空分组("中考试卷");//中考试卷IG
+            var waimao = homeTestList.Where(a => a.Key == "外贸试卷").FirstOrDefault() ?? new 空分组("外贸试卷");//外贸试卷IG
 
             // The order of these Add calls is the order of the returned list.
             grouping.Add(publicServent);
@@ -155,6 +155,14 @@ FROM  dbo.首页试卷表";
             grouping.Add(zhongkao);
             grouping.Add(waimao);
             return grouping;
+        }
+
+        private class 空分组 : IGrouping<string, 首页试卷>
+        {
+            public 空分组(string key) { Key = key; }
+            public string Key { get; private set; }
+            public IEnumerator<首页试卷> GetEnumerator() { return Enumerable.Empty<首页试卷>().GetEnumerator(); }
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
         }
         #endregion
     }

@@ -158,8 +158,8 @@ namespace CyvaLia.Data
 					}
 					else 
 					{
-						// Clearing the notice leaves the nullable key at Guid.Empty, not null.
-						this._通知id = default(Guid);
+						// Clearing the notice sets the nullable key to null.
+						this._通知id = default(Nullable<Guid>);
 					}
 
 					this.SendPropertyChanged("通知");

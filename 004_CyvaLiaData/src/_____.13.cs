@@ -275,8 +275,8 @@ namespace CyvaLia.Data
 
 				return _系统分类表By分类关系名称List;
 			}
-			// Assign goes through the backing field, which is null until the getter has run.
-			set { _系统分类表By分类关系名称List.Assign(value); }
+			// Assign goes through the getter, which builds the set on first use.
+			set { 系统分类表By分类关系名称List.Assign(value); }
 		}
 
 		[DebuggerNonUserCode]

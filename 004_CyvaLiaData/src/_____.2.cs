@@ -349,7 +349,7 @@ namespace CyvaLia.Data
 					}
 					else
 					{
-						this._父考试圈分类id = new Nullable<Guid>(default(Guid));
+						this._父考试圈分类id = default(Nullable<Guid>);
 					}
 					this.SendPropertyChanged("父id考试圈分类");
 				}

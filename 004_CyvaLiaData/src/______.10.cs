@@ -191,13 +191,13 @@ namespace CyvaLia.Data
                             }
 
                             int str1Yu = 试题查询内容.Length % 500;
-                            int str2Yu = item.试题查询内容.Length % (gelNum * 500);
+                            int str2Yu = item.试题查询内容.Length - (gelNum * 500);
 
                             // When the input is an exact multiple of 500, there is no tail block.
                             // The candidate's extra length is added as a remainder instead.
                             if (str1Yu == 0)
                             {
-                                Distance += item.试题查询内容.Length % 试题查询内容.Length;
+                                Distance += item.试题查询内容.Length - 试题查询内容.Length;
                             }
                             else
                             {
@@ -231,11 +231,11 @@ namespace CyvaLia.Data
                                 }
 
                                 int str1Yu = item.试题查询内容.Length % 500;
-                                int str2Yu = 试题查询内容.Length % (gelNum * 500);
+                                int str2Yu = 试题查询内容.Length - (gelNum * 500);
 
                                 if (str1Yu == 0)
                                 {
-                                    Distance += 试题查询内容.Length % item.试题查询内容.Length;
+                                    Distance += 试题查询内容.Length - item.试题查询内容.Length;
                                 }
                                 else
                                 {

@@ -172,9 +172,6 @@ namespace CyvaLia.Data
 
             for (int i = 0; i < getProblemCondition.取题题型及数量集合.Count; i++)
             {
-                // The total is computed from the requested counts, not the questions actually
-                // found, so a short paper still reports the full planned score.
-                sumScore += getProblemCondition.取题题型及数量集合[i].每小题分值 * getProblemCondition.取题题型及数量集合[i].数量;
                 试卷中大题 myBigProblem = new 试卷中大题();
                 myBigProblem.ID = Guid.NewGuid();
                 myBigProblem.名称 = getProblemCondition.取题题型及数量集合[i].题型名称;
@@ -184,6 +181,10 @@ namespace CyvaLia.Data
                     List<Guid> listProblemId =
                     试题外部信息.随机取题(getProblemCondition.取题题型及数量集合[i].题型Enum,
                     getProblemCondition.取题题型及数量集合[i].数量, listProblem, getProblemCondition.会员ID);
+
+                    // The total is computed from the questions actually found, so a short paper
+                    // reports only the score of the questions it holds.
+                    sumScore += getProblemCondition.取题题型及数量集合[i].每小题分值 * listProblemId.Count;
 
                     // Fewer questions returned than requested marks the paper as short (2); this
                     // value is never reset later, so one short question type makes the whole paper

@@ -97,14 +97,14 @@ namespace CyvaLia.Data
                                  分类相关联分类 temp = 分类.得到分类相关联的分类(item, db);
                                  relationSort.Add(temp);
                              }
-                             List<string> listSubSort = new List<string>();
+                             List<string> listSubSort = relationSort[0].子分类集合.ToList();
 
                              //循环求取所有和输入的末级分类都共有的分类
                              for (int i = 0; i < relationSort.Count - 1; i++)
                              {
                                  // Folds the sub-category sets pairwise into the set shared by all
                                  // matched categories; with a single match the loop never runs and
-                                 // the shared set stays empty.
+                                 // the shared set is that category's own sub-category set.
                                  listSubSort = (i == 0 ? relationSort[i].子分类集合 : listSubSort).Intersect(relationSort[i + 1].子分类集合).ToList();
                              }
                              var temp2 = (from outside in db.试卷外部信息表

@@ -244,7 +244,7 @@ namespace CyvaLia.Data
                 (outside, sort) => new { outside, sort }).Where(
                 h => listSubSort.Contains(h.sort.分类名) && h.outside.试卷状态Enum == 0 && h.outside.公开时间 < DateTime.Now).Select(
                      h => h.outside);
-            IQueryable<试卷外部信息表> iq1 = db.试卷外部信息表.Where(a => a.名称.Contains(分类名));
+            IQueryable<试卷外部信息表> iq1 = db.试卷外部信息表.Where(a => a.名称.Contains(分类名) && a.试卷状态Enum == 0 && a.公开时间 < DateTime.Now);
             // Papers whose name contains the category name are added to the category matches.
             // Papers already shown on the home page are then removed, and the rest are ordered by
             // publish time, newest first.

@@ -300,9 +300,9 @@ namespace CyvaLia.Data
                     分类列表 = 分类列表.Except(tables).ToList();
                     if (分类列表.Count != 0)
                     {
-                        names = 分类.替换同义词(分类列表, cyvaLiaDataContext);
                         IList<string> systems = cyvaLiaDataContext.系统分类表.Where(systemSort => 分类列表.Contains(systemSort.分类名称)).Select(systemSort => systemSort.分类名称).ToList();
                         分类列表 = 分类列表.Select(a => a.ToLower()).ToList();
+                        names = 分类.替换同义词(分类列表, cyvaLiaDataContext);
                         systems = systems.Select(a => a.ToLower()).ToList();
                         List<string> needSave = 分类列表.Except(systems).ToList();
                         foreach (string item in needSave)
@@ -320,7 +320,7 @@ namespace CyvaLia.Data
                         cyvaLiaDataContext.所属分类表.DeleteAllOnSubmit(olds);
                         cyvaLiaDataContext.SubmitChanges();
                         List<所属分类表> list = new List<所属分类表>();//保存所属分类
-                        foreach (string item in 分类列表)
+                        foreach (string item in names)
                         {
                             string singlenames = item;
                             所属分类表 所属分类 = new 所属分类表();
@@ -335,15 +335,15 @@ namespace CyvaLia.Data
                         cyvaLiaDataContext.所属分类表.InsertAllOnSubmit(list);
                         //更改所属分类历史
                         string allSortName = string.Empty;
-                        for (int i = 0; i < 分类列表.Count; i++)
+                        for (int i = 0; i < names.Count; i++)
                         {
-                            if (i < 分类列表.Count - 1)
+                            if (i < names.Count - 1)
                             {
-                                allSortName = allSortName + 分类列表[i] + ";";
+                                allSortName = allSortName + names[i] + ";";
                             }
                             else
                             {
-                                allSortName += 分类列表[i];
+                                allSortName += names[i];
                             }
                         }
                         所属分类历史表 所属分类历史 = new 所属分类历史表();
@@ -364,10 +364,22 @@ namespace CyvaLia.Data
                     problemContent.保存(cyvaLiaDataContext, content);
                 }
                 cyvaLiaDataContext.SubmitChanges();
+                if (lastTime <= DateTime.Now && 试题外部信息表.公开时间 > DateTime.Now)
+                {
+                    会员表 owner = cyvaLiaDataContext.会员表.GetByKey(试题外部信息表.创建人id);
+                    owner.积分 = owner.积分 - 2;
+                    单位贡献分表 oldScore = cyvaLiaDataContext.单位贡献分表.GetBy相关id(试题外部信息Id).FirstOrDefault();
+                    if (oldScore != null)
+                    {
+                        cyvaLiaDataContext.单位贡献分表.DeleteOnSubmit(oldScore);
+                    }
+                    cyvaLiaDataContext.SubmitChanges();
+                }
                 if (lastTime > DateTime.Now && 试题外部信息表.公开时间 <= DateTime.Now)
                 {
                     会员表 user = cyvaLiaDataContext.会员表.GetByKey(试题外部信息表.创建人id);
                     user.积分 = user.积分 + 2;
+                    cyvaLiaDataContext.SubmitChanges();
                     if (user.角色 != (short)会员角色.学校)
                     {
                         单位贡献分表 单位贡献分表 = new 单位贡献分表();
@@ -550,9 +562,9 @@ namespace CyvaLia.Data
                     分类列表 = 分类列表.Except(tables).ToList();
                     if (分类列表.Count != 0)
                     {
-                        names = 分类.替换同义词(分类列表, cyvaLiaDataContext);
                         IList<string> systems = cyvaLiaDataContext.系统分类表.Where(systemSort => 分类列表.Contains(systemSort.分类名称)).Select(systemSort => systemSort.分类名称).ToList();
                         分类列表 = 分类列表.Select(a => a.ToLower()).ToList();
+                        names = 分类.替换同义词(分类列表, cyvaLiaDataContext);
                         systems = systems.Select(a => a.ToLower()).ToList();
                         List<string> needSave = 分类列表.Except(systems).ToList();
                         foreach (string item in needSave)
@@ -570,7 +582,7 @@ namespace CyvaLia.Data
                         cyvaLiaDataContext.所属分类表.DeleteAllOnSubmit(olds);
                         cyvaLiaDataContext.SubmitChanges();
                         List<所属分类表> list = new List<所属分类表>();//保存所属分类
-                        foreach (string item in 分类列表)
+                        foreach (string item in names)
                         {
                             string singlenames = item;
                             所属分类表 所属分类 = new 所属分类表();
@@ -587,15 +599,15 @@ namespace CyvaLia.Data
                         List<所属分类历史表> olds_history = cyvaLiaDataContext.所属分类历史表.GetBy相关信息id(试题外部信息ID).ToList();
                         cyvaLiaDataContext.所属分类历史表.DeleteAllOnSubmit(olds_history);
                         string allSortName = string.Empty;
-                        for (int i = 0; i < 分类列表.Count; i++)
+                        for (int i = 0; i < names.Count; i++)
                         {
-                            if (i < 分类列表.Count - 1)
+                            if (i < names.Count - 1)
                             {
-                                allSortName = allSortName + 分类列表[i] + ";";
+                                allSortName = allSortName + names[i] + ";";
                             }
                             else
                             {
-                                allSortName += 分类列表[i];
+                                allSortName += names[i];
                             }
                         }
                         所属分类历史表 所属分类历史 = new 所属分类历史表();
@@ -637,6 +649,7 @@ namespace CyvaLia.Data
                 {
                     会员表 user = cyvaLiaDataContext.会员表.GetByKey(试题外部信息表.创建人id);
                     user.积分 = user.积分 + 2;
+                    cyvaLiaDataContext.SubmitChanges();
                     if (user.角色 != (int)会员角色.学校)
                     {
                         单位贡献分表 单位贡献分表 = new 单位贡献分表();

@@ -219,7 +219,7 @@ namespace CyvaLia.Data
 				Guid 试卷外部信息ID = db.试卷外部信息表.GetBy试卷内容id(会员做过的试卷.试卷内容ID).First().Id;
 				var op = db.试卷操作记录表.FirstOrDefault(a => a.会员id == 会员做过的试卷.会员ID
 							  && a.试卷外部信息id == 试卷外部信息ID);
-				if (op == null && role != 2)
+				if (op == null && role != 2 && 会员做过的试卷.是否是已提交的试卷)
 				{
 					试卷操作记录表 _Insert = new 试卷操作记录表();
 					_Insert.Id = Guid.NewGuid();
@@ -339,7 +339,7 @@ namespace CyvaLia.Data
 			}
 
 			var listAllTest = db.试题内容表.Where(a => listContentId.Contains(a.Id) &&
-				a.小题型Enum < 31).ToList();
+				(a.小题型Enum < 31 || a.小题型Enum == 8011)).ToList();
 
 
 			var listGroup = listAllTest.GroupBy(a => a.小题型Enum).ToList();
@@ -436,7 +436,6 @@ namespace CyvaLia.Data
 								if (space.Id == option.自由题空格id)
 								{
 									space.自由题空格id自由题选项空格答案表List.Add(option);
-									break;
 								}
 							}
 						}

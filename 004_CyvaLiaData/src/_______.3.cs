@@ -474,6 +474,7 @@ namespace CyvaLia.Data
             switch (回答的题型)
             {
                 case (int)小题型Enum.单选JSON:
+                case 8011:
                     var jsSeralize11 = new JavaScriptSerializer();
                     会员单选题回答 singleAnswer11 = jsSeralize11.Deserialize<会员单选题回答>(考试回答Json);
                     memberTestAnswer = singleAnswer11;

@@ -410,9 +410,8 @@ namespace CyvaLia.Data {
 					}
 					else
 					{
-						// Unlike the nullable column, clearing the reviewer stores an empty Guid
-						// here rather than null.
-						_审核人id = default(Guid);
+						// Clearing the reviewer stores null in the nullable column.
+						_审核人id = default(Guid?);
 					}
 
 					SendPropertyChanged("审核人id会员表");

@@ -301,7 +301,7 @@ namespace CyvaLia.Data
 			// 会员学习方案记录 row's 会员会员表. Returns null while serializing, so this list is never written
 			// out; members reached through it are only those on record for this plan.
 			get { return this.serializing ? null :  this._会员表List ?? (this._会员表List = new EntitySet<会员表>(On会员表ListAdd, On会员表ListRemove).Let(it => it.SetSource(this.考试圈中的方案会员学习方案记录List.Select(c => c.会员会员表)))); }
-			set { this._会员表List.Assign(value); }
+			set { this.会员表List.Assign(value); }
 		}
 
 		    

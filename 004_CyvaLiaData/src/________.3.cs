@@ -326,7 +326,7 @@ namespace CyvaLia.Data
 			}
 			set
 			{
-				_方案章节List.Assign(value);
+				方案章节List.Assign(value);
 			}
 		}
 		/// <summary>

@@ -441,7 +441,7 @@ namespace CyvaLia.Data
 
                            //创建新的关系
                            List<所属分类表> 所属关系列表 = new List<所属分类表>();
-                           foreach (var sort in  分类列表)
+                           foreach (var sort in  所属分类表名称集合)
                            {
                                所属分类表 小分类 = new 所属分类表();
                                小分类.Id = Guid.NewGuid();
@@ -490,6 +490,7 @@ namespace CyvaLia.Data
                {
                    var 会员 = db.会员表.GetByKey(试卷外部信息.创建人id);
                    会员.积分 += 2;
+                   db.SubmitChanges();
                    if (会员.角色 != 2)
                    {
                        //创建单位分对象表
@@ -585,7 +586,7 @@ namespace CyvaLia.Data
 
                            //创建新的关系
                            List<所属分类表> 所属关系列表 = new List<所属分类表>();
-                           foreach (var sort in 分类列表)
+                           foreach (var sort in 所属分类表名称集合)
                            {
                                所属分类表 小分类 = new 所属分类表();
                                小分类.Id = Guid.NewGuid();
@@ -634,6 +635,7 @@ namespace CyvaLia.Data
                {
                    var 会员 = db.会员表.GetByKey(外部.创建人id);
                    会员.积分 += 2;
+                   db.SubmitChanges();
                    if (会员.角色 != 2)
                    {
                        //创建单位分对象表

@@ -319,6 +319,14 @@ namespace CyvaLia.Data
             {
                 member.是否已是好友或自己 = true;
             }
+            else
+            {
+                List<Guid> listGroupId = dataContext.好友分组.GetBy拥有者id(memberId).Select(a => a.Id).ToList();
+                if (dataContext.好友.Any(friend => listGroupId.Contains(friend.好友分组id) && friend.好友id == member.Id))
+                {
+                    member.是否已是好友或自己 = true;
+                }
+            }
 
             return member;
         }

@@ -78,13 +78,13 @@ namespace CyvaLia.Page.HTML
         {
             if (htmlattributes == null) htmlattributes = new RouteValueDictionary();
             //type
-            object oType = htmlattributes["type"];
+            object oType = htmlattributes.ContainsKey("type") ? htmlattributes["type"] : null;
             // A type given by the caller wins; only a missing one becomes "button".
             htmlattributes["type"] = (oType == null) ? "button" : oType;
             //value
             value = (value == null) ? "查询" : value;
             //title
-            object oTitle = htmlattributes["title"];
+            object oTitle = htmlattributes.ContainsKey("title") ? htmlattributes["title"] : null;
             // The title falls back to the display value, so a button given no title uses its
             // caption as its tooltip.
             htmlattributes["title"] = (oTitle == null) ? value : oTitle;

@@ -43,14 +43,14 @@ namespace CyvaLia.Page
         /// <param name="sHtml">【必选】HTML网页【<html>…</html> ；<body>…</body>】</param>
         public byte[] HTML转MHT字节(string sHtml)
         {
-            // Every export writes this same fixed file, so the Content/File/Word folder must exist
-            // and be writable. Requests running at the same time all use this one file.
-            string sPath = HttpContext.Current.Request.PhysicalApplicationPath + "Content/File/Word/Export.html";
+            // Every export writes its own file, so the Content/File/Word folder must exist
+            // and be writable. Requests running at the same time each use a separate file.
+            string sPath = HttpContext.Current.Request.PhysicalApplicationPath + "Content/File/Word/Export_" + Guid.NewGuid().ToString("N") + ".html";
             string sCharset = "UTF-8";
 
             //1、写成一个扩展名为html的文本文件
             byte[] byteHtml = System.Text.Encoding.GetEncoding(sCharset).GetBytes(sHtml);
-            // FileMode.Create truncates whatever the previous export left in the file.
+            // FileMode.Create creates the file, or truncates it if it already exists.
             FileStream fs = new FileStream(sPath, FileMode.Create);
             fs.Write(byteHtml, 0, byteHtml.Length);
             fs.Close();
@@ -71,6 +71,7 @@ namespace CyvaLia.Page
             //4、将读取的字符串转为字节
             byte[] byteText = new byte[sText.Length];
             fs2.Close();
+            File.Delete(sPath);
             // The text is encoded back to UTF-8 bytes, the same encoding used to write the file.
             byteText = System.Text.Encoding.GetEncoding(sCharset).GetBytes(sText);
             return byteText;//返回

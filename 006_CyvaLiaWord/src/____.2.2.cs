@@ -53,7 +53,7 @@ namespace CyvaLia.Word
                     // Escape keeps dots and other characters literal in the pattern. Each "$" is
                     // doubled so the replacement is not read as a group reference. Every copy of
                     // the same src is replaced at once.
-                    _HTML = Regex.Replace(_HTML, Regex.Escape(imgsrc), HttpContext.Current.Server.MapPath(imgsrc).Replace("$", "$$"));
+                    _HTML = Regex.Replace(_HTML, @"(?<=[=\s""'])" + Regex.Escape(imgsrc) + @"(?=[\s""'<>]|$)", HttpContext.Current.Server.MapPath(imgsrc).Replace("$", "$$"));
                 }
             }
             return _HTML;

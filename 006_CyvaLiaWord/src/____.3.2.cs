@@ -13,7 +13,7 @@ namespace CyvaLia.Word
         /// ".*?" does not cross a newline.
         /// </summary>
         private string[] _Patterns = new string[]{
-"<embed[^>]*?>.*?</embed>" ,
+"<embed[^>]*?(?<!/)>.*?</embed>" ,
 "<embed[^>]*?/>" };
 
         /// <summary>

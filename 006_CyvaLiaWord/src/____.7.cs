@@ -14,7 +14,8 @@ namespace CyvaLia.Word
         public static void 生成(DocumentBuilder _生成器, 试卷配置选项 _试卷配置选项, String _答案文本)
         {
             _试卷配置选项.设置答案列表格式();
-            _生成器.Writeln(图片匹配.替换(_答案文本));
+            _生成器.InsertHtml(图片匹配.替换(_答案文本));
+            _生成器.InsertParagraph();
             _试卷配置选项.清除段落列表格式();
         }
 

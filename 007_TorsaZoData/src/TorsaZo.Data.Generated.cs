@@ -41,6 +41,7 @@ namespace TorsaZo.Data
                 
 		TorsaZoEntities db = new TorsaZoEntities();
             return from a in db.考生考试回答表 
+					where a.考生多选题回答表.Any()
 					select new 考生多选题回答 { 
 ID=a.ID,
 该题的得分=a.该题的得分,

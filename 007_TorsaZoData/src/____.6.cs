@@ -711,6 +711,7 @@ namespace TorsaZo.Data
             信息.试卷内容ID或随机试卷ID = examSet.相关ID;
             信息.试卷种类 = examSet.试卷类型;
             信息.是否支持暂停 = examSet.是否允许暂停考试;
+            信息.是否固定时间 = examSet.是否固定时间考试;
             return 信息;
         }
 

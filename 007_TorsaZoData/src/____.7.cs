@@ -122,6 +122,7 @@ namespace TorsaZo.Data
 
             randomTest.创建时间 = DateTime.Now;
             randomTest.名称 = 随机试卷.名称;
+            randomTest.说明 = 随机试卷.说明;
 
 
             List<所属分类表> listOldClass = db.所属分类表.Where(a => a.相关信息ID == 随机试卷.ID).ToList();
@@ -435,7 +436,7 @@ namespace TorsaZo.Data
             }
 
             返回总条数 = 随机试卷query.Count();
-            List<随机试卷表> listRandomTestDAL = 随机试卷query.Skip(第几页 * 页的大小).Take(页的大小).ToList();
+            List<随机试卷表> listRandomTestDAL = 随机试卷query.OrderByDescending(a => a.创建时间).Skip(第几页 * 页的大小).Take(页的大小).ToList();
             List<随机试卷> listResult = 把随机试卷表集合转化为随机试卷集合(listRandomTestDAL);
 
             return listResult;

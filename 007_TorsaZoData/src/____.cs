@@ -35,7 +35,7 @@ namespace TorsaZo.Data
             if (解析.部门ID == Guid.Empty)
             {
                 //按部门获取考试分析数据
-                var groupByDepartment = 考生已作过的试卷.GroupBy(a => a.考生表.部门ID.Value).ToList();
+                var groupByDepartment = 考生已作过的试卷.Where(a => a.考生表.部门ID != null).GroupBy(a => a.考生表.部门ID.Value).ToList();
                 foreach (var subGroup in groupByDepartment)
                 {
                     // First throws if the department ID has no matching row in 部门查询.

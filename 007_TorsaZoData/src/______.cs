@@ -292,7 +292,7 @@ namespace TorsaZo.Data
             {
                 listContentId.Add(item.试题内容ID);
             }
-            var freeQuestionSpaceList = db.试题内容表.Where(a => listContentId.Contains(a.ID) && (a.小题型Enum < 31 || a.小题型Enum == 121 || (a.小题型Enum > 9010 && a.小题型Enum < 9021))).GroupBy(a => a.小题型Enum).ToList();
+            var freeQuestionSpaceList = db.试题内容表.Where(a => listContentId.Contains(a.ID) && (a.小题型Enum < 31 || a.小题型Enum == 121 || (a.小题型Enum > 9010 && a.小题型Enum < 9021) || a.小题型Enum == 9030 || a.小题型Enum == 8011)).GroupBy(a => a.小题型Enum).ToList();
 			
 			for (int i = 0; i < freeQuestionSpaceList.Count; i++)
             {
@@ -360,6 +360,7 @@ namespace TorsaZo.Data
 					
                     //多选题
 					case 12:
+                    case 121:
                     case 9012:
                         {
                             #region 获取多选题评分策略
@@ -515,6 +516,7 @@ namespace TorsaZo.Data
                                     scorePerSpace = testProblem.每小题分值;
                                 }
 
+                                if (!listId.Contains(testProblem.试题内容ID)) continue;
                                 var scorePerSpaceRealSee = scorePerSpace / freeQuestionSpaceAndFreeQuestionAnswer_toList.Where(a => a.试题内容ID == testProblem.试题内容ID).Count();
 
                                 foreach (var efilloee in emembertfa.填空空格回答集合)
@@ -573,6 +575,7 @@ namespace TorsaZo.Data
                                     scorePerSpace = testProblem.每小题分值;
                                 }
 
+                                if (!listId.Contains(testProblem.试题内容ID)) continue;
                                 var scorePerSpaceRealSee = scorePerSpace / result_ChoiceBlank_FreeQuestionSpaceAndFreeQuestionChoice_toList.Where(a => a.试题内容ID == testProblem.试题内容ID).Count();
 
                                 foreach (var emembert in emembertfa.选词空格回答集合)
@@ -627,6 +630,7 @@ namespace TorsaZo.Data
                                     scorePerSpace = testProblem.每小题分值;
                                 }
 
+                                if (!listId.Contains(testProblem.试题内容ID)) continue;
                                 var scorePerSpaceRealSee = scorePerSpace / freeQuestionSpaceAndFreeQuestionAnswer_ClozeTest_toList.Where(a => a.试题内容ID == testProblem.试题内容ID).Count();
 
                                 foreach (var emembert in emembertfa.完形空格回答集合)
@@ -702,6 +706,7 @@ namespace TorsaZo.Data
                                 {
                                     scorePerSpace = testProblem.每小题分值;
                                 }
+                                if (!listId.Contains(testProblem.试题内容ID)) continue;
                                 var scorePerSpaceRealSee = scorePerSpace / list_resut_Link.Where(a => a.试题内容ID == testProblem.试题内容ID).Count();
 
                                 foreach (var linkAnswer in item.连线题回答集合)

@@ -433,8 +433,7 @@ namespace CyvaLia.Data
 				}
 				
 				// Built lazily on first read because its source is another association that may
-				// not be loaded yet when the constructor runs. Initialize never creates it, so the
-				// setter throws NullReferenceException if called before any get.
+				// not be loaded yet when the constructor runs. The setter also goes through this getter.
 				if (this._方案章节By应该完成的章节idList == null)
 				{
 					this._方案章节By应该完成的章节idList = new EntitySet<方案章节>(new Action<方案章节>(this.On方案章节By应该完成的章节idListAdd), new Action<方案章节>(this.On方案章节By应该完成的章节idListRemove));
@@ -448,7 +447,7 @@ namespace CyvaLia.Data
 			}
 			set
 			{
-				this._方案章节By应该完成的章节idList.Assign(value);
+				this.方案章节By应该完成的章节idList.Assign(value);
 			}
 		}
 		//Multiple Child Add Event Definition
@@ -570,7 +569,7 @@ namespace CyvaLia.Data
 			}
 			set
 			{
-				this._会员学习方案记录List.Assign(value);
+				this.会员学习方案记录List.Assign(value);
 			}
 		}
 		//Multiple Child Add Event Definition

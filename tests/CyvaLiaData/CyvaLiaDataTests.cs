@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Linq;
 using System.IO;
 using System.Linq;
 using CyvaLia.Data;
@@ -31,6 +32,31 @@ namespace Enterprise.Tests.CyvaLiaData
             var 方案 = new List<会员学习方案> { new 会员学习方案 { Id = 5, 会员id = 9, 是否通过 = true } }.AsQueryable();
             Assert.Equal(9, 方案.GetByKey(5).会员id);
             Assert.Single(方案.GetBy是否通过(true));
+        }
+    }
+
+    public class 实体关系Tests
+    {
+        [Fact]
+        public void 新实体上没读过的多对多列表也能赋值_赋值即加上关联行()
+        {
+            var 记录 = new 会员学习方案记录();
+            记录.方案章节List = new EntitySet<方案章节> { new 方案章节() };
+            Assert.Single(记录.会员有的学习方案学习进度List);
+
+            var 章节 = new 方案章节();
+            章节.方案章节By应该完成的章节idList = new EntitySet<方案章节> { new 方案章节() };
+            章节.会员学习方案记录List = new EntitySet<会员学习方案记录> { new 会员学习方案记录() };
+            Assert.Single(章节.对应章节id学习本章之前应该完成的章节List);
+            Assert.Single(章节.篇学习进度List);
+
+            var 分类 = new 系统分类表();
+            分类.系统分类表By分类关系名称List = new EntitySet<系统分类表> { new 系统分类表() };
+            Assert.Single(分类.系统分类id系统分类上下级关系表List);
+
+            var 方案 = new 考试圈有的方案();
+            方案.会员表List = new EntitySet<会员表> { new 会员表() };
+            Assert.Single(方案.考试圈中的方案会员学习方案记录List);
         }
     }
 

@@ -85,7 +85,7 @@ namespace Enterprise.Tests.CyvaLiaData
     public class SmartLinqTests
     {
         // MariaDB on this machine (.ci/run starts it); SmartLinq reads "dbo.县表" as table 县表 of database dbo.
-        const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test;CharSet=utf8mb4";
+        const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test";
         // Ids in the rows below: papers a…, members b…, ranking rows 1… to 4….
         const string 试卷 = "a0000000-0000-0000-0000-000000000000", 甲 = "b1000000-0000-0000-0000-000000000000";
 
@@ -181,6 +181,67 @@ INSERT INTO dbo.试题内容表 (ID, 小题型Enum, Json字符串) VALUES ('c100
         {
             var 试题 = new 试题外部信息 { 试题内容ID = new Guid("c1000000-0000-0000-0000-000000000000"), 小题型Enum = 12 };
             结果(试题.当前试题内容.答案文本);
+        }
+
+        const string 会员表 = @"CREATE TABLE dbo.会员表 (ID char(36), 用户名 text, 密码 text, 昵称 text, 邮箱 text, 角色 int, 真实姓名 text, 手机 text, 县ID int, 头像 text, 个性签名 text,
+  积分 int, 激活状态 bit, 账号是否可用 bit, 注册日期 datetime, 性别 int, 上次登录时间 datetime, 本次登录时间 datetime, 出卷数量 int, 出题数量 int);
+INSERT INTO dbo.会员表 (ID, 用户名) VALUES ('b1000000-0000-0000-0000-000000000000', '甲');";
+        const string 试卷外部信息表 = @"CREATE TABLE dbo.试卷外部信息表 (ID char(36), 名称 text, 说明 text, 浏览次数 int, 考试时长 int, 创建人ID char(36), 创建时间 datetime, 及格条件 int, 试卷状态Enum int, 做过该试卷的人数 int,
+  客观题平均分 decimal, 客观题总分 decimal, 评分 decimal, 评分人数 int, 公开时间 datetime, 合并到的试卷外部信息ID char(36), 最新更新时间 datetime, 总分 int, 试卷内容ID char(36));
+INSERT INTO dbo.试卷外部信息表 (ID, 名称, 创建人ID, 试卷状态Enum, 创建时间, 公开时间) VALUES ('a0000000-0000-0000-0000-000000000000', '新卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-02-01', '2012-02-01'),
+  ('a1000000-0000-0000-0000-000000000000', '旧卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01', '2012-01-01');";
+
+        [Fact]
+        public void 首页试卷十二个分类都在_没有试卷的分类为空()
+        {
+            Assert.Equal("公务员试卷1,司法试卷0,会计试卷0,英语试卷0,计算机试卷0,考研试卷0,建筑试卷0,医药试卷0,职业资格试卷0,高考试卷0,中考试卷0,外贸试卷0",
+                在站点配置下运行(@"DROP TABLE IF EXISTS dbo.首页试卷表, dbo.试卷外部信息表, dbo.会员表;
+CREATE TABLE dbo.首页试卷表 (ID char(36), 分类名 text, 试卷外部信息ID char(36));
+INSERT INTO dbo.首页试卷表 VALUES (UUID(), '公务员试卷', 'a0000000-0000-0000-0000-000000000000');" + 试卷外部信息表 + 会员表, 取首页试卷));
+        }
+
+        static void 取首页试卷()
+        {
+            结果(string.Join(",", 首页试卷.得到首页试卷().Select(a => a.Key + a.Count())));
+        }
+
+        [Fact]
+        public void 管理员看会员的公开试卷只取所要的一页()
+        {
+            Assert.Equal("2:旧卷", 在站点配置下运行("DROP TABLE IF EXISTS dbo.试卷外部信息表;" + 试卷外部信息表, 取第二页));
+        }
+
+        static void 取第二页()
+        {
+            int 总条数;
+            var 一页 = 管理员.得到某会员出的所有公开试卷(new Guid(甲), 1, 1, out 总条数);
+            结果(总条数 + ":" + string.Join(",", 一页.Select(a => a.名称)));
+        }
+
+        [Fact]
+        public void 分类树和导航爬到含大写字母的上级之上()
+        {
+            Assert.Equal("系统分类,考试,english考试,gre|考试>English考试>GRE|学科,学历,年份,地区", 在站点配置下运行("", 取分类树和导航));
+        }
+
+        static void 取分类树和导航()
+        {
+            var 关系 = new List<系统分类上下级关系表>
+            {
+                new 系统分类上下级关系表 { 系统分类名称 = "GRE", 分类关系名称 = "English考试", 是否上级 = true },
+                new 系统分类上下级关系表 { 系统分类名称 = "考试", 分类关系名称 = "English考试", 是否上级 = false },
+            };
+            var 分类表 = new List<系统分类表> { new 系统分类表 { 分类名称 = "GRE" }, new 系统分类表 { 分类名称 = "English考试" }, new 系统分类表 { 分类名称 = "考试" } };
+            SmartLinq.Caching.CacheManager.Set("系统分类关系", 关系, 分类.cacheSettingRelation);
+            SmartLinq.Caching.CacheManager.Set("系统分类", 分类表, 分类.cacheSetting);
+
+            总分类树 树 = 总分类树.得到分类树("GRE", true).子分类集合[0];
+            string 路径 = "";
+            for (总分类树 节点 = 树.子分类集合[0]; 节点 != null; 节点 = 节点.子分类集合 == null ? null : 节点.子分类集合.FirstOrDefault())
+            {
+                路径 += (路径 == "" ? "" : ">") + 节点.分类名;
+            }
+            结果(总分类树.得到分类树导航("GRE") + "|" + 路径 + "|" + string.Join(",", 树.子分类集合.Skip(1).Select(a => a.分类名)));
         }
     }
 }

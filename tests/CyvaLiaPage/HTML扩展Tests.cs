@@ -17,6 +17,8 @@ namespace CyvaLia.Page.Tests
             Assert.Equal("<span class=\"btn3\"><span ><input title=\"提示\" type=\"submit\" value=\"保存\" /></span></span>",
                 html.Submit("btn3", "保存", new { type = "button", title = "提示", value = "旧" }).ToHtmlString());
             Assert.Contains("type=\"reset\"", html.Button("btn2", "重置", new { type = "reset" }).ToHtmlString());
+            Assert.Equal("<span class=\"btn1\"><span class=\"bgFFF\"><input id=\"b\" title=\"查询\" type=\"button\" value=\"查询\" /></span></span>",
+                html.Button(null, null, new Dictionary<string, object> { { "id", "b" } }).ToHtmlString());
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace CyvaLia.Page.Tests
@@ -20,7 +21,8 @@ namespace CyvaLia.Page.Tests
             string mht = Encoding.UTF8.GetString(new LKPageOffice().HTML转MHT字节(html));
 
             Assert.StartsWith("MIME-Version: 1.0\r\nContent-Type: multipart/related;", mht);
-            Assert.Contains("Content-Location: file://" + word + "Export.html", mht);
+            Assert.Matches("Content-Location: file://" + Regex.Escape(word) + "Export_[0-9a-f]{32}\\.html\r\n", mht);
+            Assert.Empty(Directory.GetFiles(word, "Export_*.html"));
             Assert.Contains("<p>=E8=80=83=E8=AF=95 A=3D1</p>", mht.Replace("=\r\n", ""));
             Assert.Contains("Content-Type: image/png\r\nContent-Transfer-Encoding: base64\r\nContent-Location: file://" + word + "logo.png\r\n\r\nAQID\r\n", mht);
             Assert.Contains("Content-Type: text/css\r\nContent-Transfer-Encoding: quoted-printable\r\n", mht);

@@ -136,6 +136,28 @@ namespace CyvaLia.Word.Tests
         }
 
         [Fact]
+        public void 题干的两种音频标签写成下载链接_HTML答案按HTML写()
+        {
+            string json = "{'content':{'名称':'听力','总分':12,'试卷中大题集合':[" +
+                大题(0, "综合题",
+                    题(0, 2, "'小题型Enum':'9020','题干HTML':'先听<embed src=\\'/a.mp3\\' />再听<embed src=\\'/b.mp3\\'></embed>','解题思路':'','答案':true"),
+                    题(1, 10, "'小题型Enum':'62','题干HTML':'简述','解题思路':'','答案':'<p>光合作用</p>'")) +
+                "]}}";
+            string 文本 = PDF文本(试卷导出.文档(试卷内容.把Json转化成试卷内容(json.Replace('\'', '"')), new 试卷配置选项 { 试卷模板类型 = 试卷模板类型.模板一, 答案解析类型 = 答案解析类型.紧跟 }));
+
+            Assert.Contains("1.先听音频下载地址再听音频下载地址(2)分", 文本);
+            Assert.Contains("2.简述(10)分【答案】光合作用", 文本);
+        }
+
+        [Fact]
+        public void 图片路径是另一图片路径的尾部_各自换成本地路径()
+        {
+            string 目录 = AppDomain.CurrentDomain.BaseDirectory;
+            Assert.Equal("<img src=\"" + Path.Combine(目录, "a.png") + "\" /><img src=\"" + Path.Combine(目录, "img/a.png") + "\" />",
+                图片匹配.替换("<img src=\"/a.png\" /><img src=\"/img/a.png\" />"));
+        }
+
+        [Fact]
         public void 未知题型_抛出()
         {
             试卷内容 试卷 = 期中试卷();

@@ -122,6 +122,14 @@ namespace Enterprise.Tests.TorsaZoDataBusiness
         }
 
         [Fact]
+        public void 考试设置表转成考试设置_带上固定时间和暂停()
+        {
+            var 设置 = 考试设置.把考试设置表转化成考试设置(new 考试设置表 { 是否固定时间考试 = true, 是否允许暂停考试 = true });
+            Assert.True(设置.是否固定时间);
+            Assert.True(设置.是否支持暂停);
+        }
+
+        [Fact]
         public void 加密字符串是UTF8的MD5()
         {
             Assert.Equal("E1-0A-DC-39-49-BA-59-AB-BE-56-E0-57-F2-0F-88-3E", 用户.加密字符串("123456"));

@@ -260,4 +260,15 @@ namespace Enterprise.Tests.CyvaLiaData
             }
         }
     }
+
+    public class 答卷Tests
+    {
+        [Fact]
+        public void 多题干共选项题题干的回答按单选题回答读入()
+        {
+            Guid 选项 = Guid.NewGuid();
+            会员考试回答 回答 = 会员做过的试卷.把会员考试回答转化成相应的题型回答("{\"回答的题型\":8011,\"回答的选项ID\":\"" + 选项 + "\"}", new 会员考试回答(), 8011);
+            Assert.Equal(选项, Assert.IsType<会员单选题回答>(回答).回答的选项ID);
+        }
+    }
 }

@@ -1,5 +1,5 @@
 // The random paper entities of TorsaZoModel (随机试卷表, 随机试卷题型表, 随机试卷固定试题表) that TorsaZoEntities
-// (Model.Designer.cs) and the random paper logic (____.7.cs) use, written in the generated style of TorsaZoModel.Designer.cs.
+// (Model.Designer.cs) and the random paper logic (随机试卷.cs) use, written in the generated style of TorsaZoModel.Designer.cs.
 namespace TorsaZo.Data
 {
     #region Entities

@@ -26,7 +26,7 @@ namespace CyvaLia.Data
         /// <summary>
         /// 评分.类别 的取值：被评分的是试题还是试卷
         /// </summary>
-        public static class 薪料类别Column
+        public static class 评分类别Column
         {
             public const byte 试题 = 0;
             public const byte 试卷 = 1;

@@ -21,38 +21,38 @@ namespace CyvaLia.Data
         private System.Data.Linq.EntityRef<会员表> _人id会员表;
         private bool serializing;
 
-        public static void Insert(评分 markScroe)
+        public static void Insert(评分 markScore)
         {
             var dataContext = new CyvaLiaDataContext();
 
             // One rating per member per item: Insert refuses a second rating for the same pair, so
             // changes must go through Edit, which never touches the rater count.
-            if (dataContext.评分.Any(a => a.评分人id == markScroe.评分人id && a.题目或试卷id == markScroe.题目或试卷id))
+            if (dataContext.评分.Any(a => a.评分人id == markScore.评分人id && a.题目或试卷id == markScore.题目或试卷id))
             {
                 throw new Exception("你已经评过分了，无需再评!");
             }
-            if (markScroe.类别 == Constants.薪料类别Column.试题)//如果是试题的评分
+            if (markScore.类别 == Constants.评分类别Column.试题)//如果是试题的评分
             {
-                var issue = dataContext.试题外部信息表.GetByKey(markScroe.题目或试卷id);
+                var question = dataContext.试题外部信息表.GetByKey(markScore.题目或试卷id);
 
                 // Running average rebuilt from the old total. Example: average 4.0 from 3 raters
                 // plus a new rating of 2 gives (4.0*3 + 2) / 4 = 3.5. The count must still hold
                 // its old value here, which is why it is incremented only afterwards.
-                issue.评分 = (issue.评分 * Convert.ToDecimal(issue.评分人数) + markScroe.会员对该题目或试卷的评分)
+                question.评分 = (question.评分 * Convert.ToDecimal(question.评分人数) + markScore.会员对该题目或试卷的评分)
                                 /
-                                Convert.ToDecimal(issue.评分人数 + 1);
+                                Convert.ToDecimal(question.评分人数 + 1);
 
                 // Increment only after the average is recomputed; swapping these two steps would
                 // divide by the wrong count.
-                issue.评分人数 += 1;
+                question.评分人数 += 1;
             }
-            else if (markScroe.类别 == Constants.薪料类别Column.试卷)
+            else if (markScore.类别 == Constants.评分类别Column.试卷)
             {
                 // Same running-average update as for questions, applied to the test paper's
                 // outer-information row.
-                var testPaper = dataContext.试卷外部信息表.GetByKey(markScroe.题目或试卷id);
+                var testPaper = dataContext.试卷外部信息表.GetByKey(markScore.题目或试卷id);
 
-                testPaper.评分 = (testPaper.评分 * Convert.ToDecimal(testPaper.评分人数) + markScroe.会员对该题目或试卷的评分)
+                testPaper.评分 = (testPaper.评分 * Convert.ToDecimal(testPaper.评分人数) + markScore.会员对该题目或试卷的评分)
                                 /
                                 Convert.ToDecimal(testPaper.评分人数 + 1);
 
@@ -61,12 +61,12 @@ namespace CyvaLia.Data
 
             // Id and date are assigned here, so any values the caller set on these two fields are
             // overwritten.
-            markScroe.Id = Guid.NewGuid();
-            markScroe.评分日期 = DateTime.Now;
+            markScore.Id = Guid.NewGuid();
+            markScore.评分日期 = DateTime.Now;
 
             // The new rating row and the item's average and count go out in one SubmitChanges, so
             // they are saved together.
-            dataContext.评分.InsertOnSubmit(markScroe);
+            dataContext.评分.InsertOnSubmit(markScore);
 
             dataContext.SubmitChanges();
         }
@@ -82,19 +82,18 @@ namespace CyvaLia.Data
 
             var markScore = dataContext.评分.GetByKey(markScoreId);
 
-            // 0 and 1 are compared as literals here, while Insert uses the named constants for the
-            // same category; any other value updates no average but still saves the new score.
-            if (markScore.类别 == 0)//如果是试题的评分
+            // Any other category updates no average but still saves the new score.
+            if (markScore.类别 == Constants.评分类别Column.试题)//如果是试题的评分
             {
-                var issue = dataContext.试题外部信息表.GetByKey(markScore.题目或试卷id);
+                var question = dataContext.试题外部信息表.GetByKey(markScore.题目或试卷id);
 
                 // Swaps the old score out of the total without changing the count. Example:
                 // average 3.5 from 4 raters, a score of 2 changed to 4 gives (3.5*4 - 2 + 4) / 4 =
                 // 4.0.
-                issue.评分 = (issue.评分 * Convert.ToDecimal(issue.评分人数)
-                                - markScore.会员对该题目或试卷的评分 + editMarkScore) / issue.评分人数;
+                question.评分 = (question.评分 * Convert.ToDecimal(question.评分人数)
+                                - markScore.会员对该题目或试卷的评分 + editMarkScore) / question.评分人数;
             }
-            else if (markScore.类别 == 1)
+            else if (markScore.类别 == Constants.评分类别Column.试卷)
             {
                 var testPaper = dataContext.试卷外部信息表.GetByKey(markScore.题目或试卷id);
 

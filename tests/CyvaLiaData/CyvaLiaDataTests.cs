@@ -88,6 +88,15 @@ namespace Enterprise.Tests.CyvaLiaData
         const string 连接 = "Server=127.0.0.1;User ID=sa;Password=test";
         // Ids in the rows below: papers a…, members b…, ranking rows 1… to 4….
         const string 试卷 = "a0000000-0000-0000-0000-000000000000", 甲 = "b1000000-0000-0000-0000-000000000000";
+        // The member and paper tables as the entities read them.
+        const string 建会员表 = @"CREATE TABLE dbo.会员表 (ID char(36), 用户名 text, 密码 text, 昵称 text, 邮箱 text, 角色 int, 真实姓名 text, 手机 text, 县ID int, 头像 text, 个性签名 text,
+  积分 int, 激活状态 bit, 账号是否可用 bit, 注册日期 datetime, 性别 int, 上次登录时间 datetime, 本次登录时间 datetime, 出卷数量 int, 出题数量 int);
+", 建试卷外部信息表 = @"CREATE TABLE dbo.试卷外部信息表 (ID char(36), 名称 text, 说明 text, 浏览次数 int, 考试时长 int, 创建人ID char(36), 创建时间 datetime, 及格条件 int, 试卷状态Enum int, 做过该试卷的人数 int,
+  客观题平均分 decimal, 客观题总分 decimal, 评分 decimal, 评分人数 int, 公开时间 datetime, 合并到的试卷外部信息ID char(36), 最新更新时间 datetime, 总分 int, 试卷内容ID char(36));
+";
+        // Papers 新卷 and 旧卷 of member 甲, both public.
+        const string 甲的两份试卷 = 建试卷外部信息表 + @"INSERT INTO dbo.试卷外部信息表 (ID, 名称, 创建人ID, 试卷状态Enum, 创建时间, 公开时间) VALUES ('a0000000-0000-0000-0000-000000000000', '新卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-02-01', '2012-02-01'),
+  ('a1000000-0000-0000-0000-000000000000', '旧卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01', '2012-01-01');";
 
         /// <summary>Runs 建表, then 动作 in a domain whose configuration file names the database; gives back what 动作 left as "结果".</summary>
         static object 在站点配置下运行(string 建表, CrossAppDomainDelegate 动作)
@@ -136,9 +145,7 @@ INSERT INTO dbo.县表 VALUES (1, '临安', 7, NULL), (2, '桐庐', 7, 5), (3, '
         {
             Assert.Equal("乙90,丙75", 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.试卷排名表, dbo.会员表;
 CREATE TABLE dbo.试卷排名表 (ID char(36) PRIMARY KEY, 试卷外部信息ID char(36), 会员ID char(36), 得分 decimal(9,1));
-CREATE TABLE dbo.会员表 (ID char(36), 用户名 text, 密码 text, 昵称 text, 邮箱 text, 角色 int, 真实姓名 text, 手机 text, 县ID int, 头像 text, 个性签名 text,
-  积分 int, 激活状态 bit, 账号是否可用 bit, 注册日期 datetime, 性别 int, 上次登录时间 datetime, 本次登录时间 datetime, 出卷数量 int, 出题数量 int);
-INSERT INTO dbo.试卷排名表 VALUES ('10000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b1000000-0000-0000-0000-000000000000', 60),
+" + 建会员表 + @"INSERT INTO dbo.试卷排名表 VALUES ('10000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b1000000-0000-0000-0000-000000000000', 60),
   ('20000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b2000000-0000-0000-0000-000000000000', 90),
   ('30000000-0000-0000-0000-000000000000', 'a0000000-0000-0000-0000-000000000000', 'b3000000-0000-0000-0000-000000000000', 75),
   ('40000000-0000-0000-0000-000000000000', 'a9000000-0000-0000-0000-000000000000', 'b1000000-0000-0000-0000-000000000000', 100);
@@ -154,9 +161,7 @@ INSERT INTO dbo.会员表 (ID, 用户名) VALUES ('b1000000-0000-0000-0000-00000
         public void 会员的公开试卷是状态为保存时的0且已公开的()
         {
             Assert.Equal(1, 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.试卷外部信息表;
-CREATE TABLE dbo.试卷外部信息表 (ID char(36), 名称 text, 说明 text, 浏览次数 int, 考试时长 int, 创建人ID char(36), 创建时间 datetime, 及格条件 int, 试卷状态Enum int, 做过该试卷的人数 int,
-  客观题平均分 decimal, 客观题总分 decimal, 评分 decimal, 评分人数 int, 公开时间 datetime, 合并到的试卷外部信息ID char(36), 最新更新时间 datetime, 总分 int, 试卷内容ID char(36));
-INSERT INTO dbo.试卷外部信息表 (ID, 创建人ID, 试卷状态Enum, 公开时间) VALUES (UUID(), 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01'),
+" + 建试卷外部信息表 + @"INSERT INTO dbo.试卷外部信息表 (ID, 创建人ID, 试卷状态Enum, 公开时间) VALUES (UUID(), 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01'),
   (UUID(), 'b1000000-0000-0000-0000-000000000000', 0, '2110-01-01'), (UUID(), 'b1000000-0000-0000-0000-000000000000', 1, '2012-01-01'),
   (UUID(), 'b2000000-0000-0000-0000-000000000000', 0, '2012-01-01');", 数甲的公开试卷));
         }
@@ -183,21 +188,13 @@ INSERT INTO dbo.试题内容表 (ID, 小题型Enum, Json字符串) VALUES ('c100
             结果(试题.当前试题内容.答案文本);
         }
 
-        const string 会员表 = @"CREATE TABLE dbo.会员表 (ID char(36), 用户名 text, 密码 text, 昵称 text, 邮箱 text, 角色 int, 真实姓名 text, 手机 text, 县ID int, 头像 text, 个性签名 text,
-  积分 int, 激活状态 bit, 账号是否可用 bit, 注册日期 datetime, 性别 int, 上次登录时间 datetime, 本次登录时间 datetime, 出卷数量 int, 出题数量 int);
-INSERT INTO dbo.会员表 (ID, 用户名) VALUES ('b1000000-0000-0000-0000-000000000000', '甲');";
-        const string 试卷外部信息表 = @"CREATE TABLE dbo.试卷外部信息表 (ID char(36), 名称 text, 说明 text, 浏览次数 int, 考试时长 int, 创建人ID char(36), 创建时间 datetime, 及格条件 int, 试卷状态Enum int, 做过该试卷的人数 int,
-  客观题平均分 decimal, 客观题总分 decimal, 评分 decimal, 评分人数 int, 公开时间 datetime, 合并到的试卷外部信息ID char(36), 最新更新时间 datetime, 总分 int, 试卷内容ID char(36));
-INSERT INTO dbo.试卷外部信息表 (ID, 名称, 创建人ID, 试卷状态Enum, 创建时间, 公开时间) VALUES ('a0000000-0000-0000-0000-000000000000', '新卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-02-01', '2012-02-01'),
-  ('a1000000-0000-0000-0000-000000000000', '旧卷', 'b1000000-0000-0000-0000-000000000000', 0, '2012-01-01', '2012-01-01');";
-
         [Fact]
         public void 首页试卷十二个分类都在_没有试卷的分类为空()
         {
             Assert.Equal("公务员试卷1,司法试卷0,会计试卷0,英语试卷0,计算机试卷0,考研试卷0,建筑试卷0,医药试卷0,职业资格试卷0,高考试卷0,中考试卷0,外贸试卷0",
                 在站点配置下运行(@"DROP TABLE IF EXISTS dbo.首页试卷表, dbo.试卷外部信息表, dbo.会员表;
 CREATE TABLE dbo.首页试卷表 (ID char(36), 分类名 text, 试卷外部信息ID char(36));
-INSERT INTO dbo.首页试卷表 VALUES (UUID(), '公务员试卷', 'a0000000-0000-0000-0000-000000000000');" + 试卷外部信息表 + 会员表, 取首页试卷));
+INSERT INTO dbo.首页试卷表 VALUES (UUID(), '公务员试卷', 'a0000000-0000-0000-0000-000000000000');" + 甲的两份试卷 + 建会员表 + @"INSERT INTO dbo.会员表 (ID, 用户名) VALUES ('b1000000-0000-0000-0000-000000000000', '甲');", 取首页试卷));
         }
 
         static void 取首页试卷()
@@ -208,7 +205,7 @@ INSERT INTO dbo.首页试卷表 VALUES (UUID(), '公务员试卷', 'a0000000-000
         [Fact]
         public void 管理员看会员的公开试卷只取所要的一页()
         {
-            Assert.Equal("2:旧卷", 在站点配置下运行("DROP TABLE IF EXISTS dbo.试卷外部信息表;" + 试卷外部信息表, 取第二页));
+            Assert.Equal("2:旧卷", 在站点配置下运行("DROP TABLE IF EXISTS dbo.试卷外部信息表;" + 甲的两份试卷, 取第二页));
         }
 
         static void 取第二页()

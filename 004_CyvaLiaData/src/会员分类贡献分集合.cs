@@ -166,7 +166,7 @@ namespace CyvaLia.Data
                 foreach (var sort in listSort)
                 {
                     //首先得到cache中的数据。
-                    var entity = CacheManager.Get<会员分类贡献分>(sort, cacheGroupName);
+                    var entity = CacheManager.Get<会员分类贡献分>(会员ID + "," + sort, cacheGroupName);
                     if (entity == null)
                     {
                         listNotMatch.Add(sort);

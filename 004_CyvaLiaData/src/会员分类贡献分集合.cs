@@ -173,10 +173,8 @@ namespace CyvaLia.Data
                     }
                     else
                     {
-                        // When an entry is found, the change is added here and also to any fresh
-                        // entry built below, so one call can apply it to several categories at
-                        // once.
-                        entity.贡献总分 = entity.贡献总分 + 改变的分值;
+                        // A category already cached keeps its score here: the change reaches it
+                        // when 设置贡献分 asks for that category itself.
                         var keyString = 会员ID + "," + sort;
                         CacheManager.Set<会员分类贡献分>(keyString, entity, cacheSetting);
                     }
@@ -197,8 +195,9 @@ namespace CyvaLia.Data
                     var 新的会员分类实体 = new 会员分类贡献分();
                     新的会员分类实体.分类名称 = relation.分类名;
                     // The computed score comes from published questions and exams only; the change
-                    // in score is added on top because it is not yet stored.
-                    新的会员分类实体.贡献总分 = 计算分类贡献分(listSortDevote, relation)+改变的分值;
+                    // in score is added on top, to the asked category alone, because it is not yet
+                    // stored. The other categories get it when 设置贡献分 asks for them.
+                    新的会员分类实体.贡献总分 = 计算分类贡献分(listSortDevote, relation) + (relation.分类名 == 分类名称 ? 改变的分值 : 0);
                     新的会员分类实体.会员ID = 会员ID;
                     var keyString = 会员ID + "," + relation.分类名;
                     CacheManager.Set<会员分类贡献分>(keyString, 新的会员分类实体, cacheSetting);

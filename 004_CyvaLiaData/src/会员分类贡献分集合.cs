@@ -52,8 +52,7 @@ namespace CyvaLia.Data
                 var 贡献分列表 = 得到会员分类贡献分(会员ID, sort,listParent, 改变的分值,db);
                 贡献分列表.会员名 = 用户昵称;
                 var 排名列表 = 分类下会员排名.返回分类排名列表根据分类名(sort, db);
-                // A member already in the top list is only rescored and reordered below; that path
-                // writes to cache but not to the database.
+                // A member already in the top list is only rescored and reordered below.
                 var exist会员 = 排名列表.已经排序的会员排名列表.Where(a => a.会员ID == 会员ID).FirstOrDefault();
                 if (exist会员 == null)
                 {
@@ -101,6 +100,7 @@ namespace CyvaLia.Data
                     排名列表.已经排序的会员排名列表 = 排名列表.已经排序的会员排名列表.OrderByDescending(a => a.贡献总分).ToList();
                     //添加到缓存
                     CacheManager.Set<分类下会员排名>(sort, 排名列表, cacheRankSetting);
+                    排名列表.更新到数据库(db);
                 }
 
             }

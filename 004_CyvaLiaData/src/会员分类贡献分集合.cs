@@ -213,15 +213,16 @@ namespace CyvaLia.Data
                 // call.
                 item.贡献总分 += 改变的分值;
             }
-            // Fallback for a category with no cached entry and no matching published items: a zero
-            // score, and the change in score is not added to it.
+            // Fallback for a category with no cached entry and no matching published items: the
+            // change in score on a zero score, cached like the others.
             if (item == null)
             {
                     var 新的会员分类实体 = new 会员分类贡献分();
                     新的会员分类实体.分类名称 = 分类名称;
-                    新的会员分类实体.贡献总分 = 0;
+                    新的会员分类实体.贡献总分 = 改变的分值;
                     新的会员分类实体.会员ID = 会员ID;
                     item = 新的会员分类实体;
+                    CacheManager.Set<会员分类贡献分>(key, item, cacheSetting);
             }
             return item;
         }

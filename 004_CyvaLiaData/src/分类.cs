@@ -1156,13 +1156,14 @@ FROM         dbo.系统分类表"; public 分类() {
             Guid id = 当前用户信息.当前用户ID;
             会员表 m = db.会员表.GetByKey(id);
             if (m.角色 == 2) {
-                // The category must exist, or First() throws. The rows in 所属分类表 are left in place.
-                // Instead, a new history row without the deleted name is added for each affected
-                // item's old history, and that is written in the same submit as the delete.
+                // The category must exist, or First() throws. Its rows in 所属分类表 are deleted with
+                // it, and a new history row without the deleted name is added for each affected
+                // item's old history, all in the same submit as the delete.
                 系统分类表 cs = db.系统分类表.Where(a => a.分类名称 == 分类名).First();
                 db.系统分类表.DeleteOnSubmit(cs);
                 //更新索引表
                 var list = db.所属分类表.Where(a => a.分类名 == 分类名).Select(a => a.相关信息id).ToList();
+                db.所属分类表.DeleteAllOnSubmit(db.所属分类表.Where(a => a.分类名 == 分类名));
                 List<所属分类历史表> listBelongHistory = db.所属分类历史表.Where(a => list.Contains(a.相关信息id)).ToList();
                 foreach (所属分类历史表 item in listBelongHistory) {
                     string[] sortRy = item.分类历史.Split(";".ToCharArray());

@@ -147,12 +147,12 @@ FROM         dbo.系统分类表"; public 分类() {
                     表.同义词分类名称 = "";
                     db.系统分类表.InsertOnSubmit(表);
                     // Each row is submitted on its own, so a duplicate key fails only that row.
-                    // The failed insert stays pending in the same context, though, and can make
-                    // later submits fail too, which silently skips the rest of the subtree.
+                    // The failed insert is taken off the context, so later submits don't retry it.
                     db.SubmitChanges();
                     递归插入采集分类(db, item.子分类集合);
                 } catch (Exception) {
                     //如果分类已经插入就跳过
+                    db.系统分类表.DeleteAllOnSubmit(db.GetChangeSet().Inserts.OfType<系统分类表>());
                 }
             }
         }
@@ -169,6 +169,7 @@ FROM         dbo.系统分类表"; public 分类() {
                         db.SubmitChanges();
                     } catch (Exception) {
                         //如果分类上下级关系已经插入就跳过
+                        db.系统分类上下级关系表.DeleteAllOnSubmit(db.GetChangeSet().Inserts.OfType<系统分类上下级关系表>());
                     }
                 }
                 递归插入采集分类上下级关系(db, item.子分类集合);
@@ -187,6 +188,7 @@ FROM         dbo.系统分类表"; public 分类() {
                     db.SubmitChanges();
                 } catch (Exception) {
                     //如果分类上下级关系已经插入就跳过
+                    db.系统分类上下级关系表.DeleteAllOnSubmit(db.GetChangeSet().Inserts.OfType<系统分类上下级关系表>());
                 }
             }
         }

@@ -1369,10 +1369,9 @@ FROM         dbo.系统分类表"; public 分类() {
                         jsonRy += "\"" + item.Key + "\":" + item.Value + ",";
                     }
                 }
-                // Drops the trailing comma after the last group; this runs only when listSort was
-                // non-empty, and then at least one group was added, so the removed character is
-                // always a comma rather than the opening brace.
-                jsonRy = jsonRy.Remove(jsonRy.Length - 1, 1);
+                // Drops the trailing comma after the last group. No group is added when the used
+                // categories are gone or all of another kind, and then "{" stays as it is.
+                jsonRy = jsonRy.TrimEnd(',');
             }
             jsonRy += "}";
             return jsonRy;

@@ -1114,15 +1114,15 @@ FROM         dbo.系统分类表"; public 分类() {
                                    select test.Id).Distinct().ToList();
 
             foreach (分类相关联分类 item in listRelationSort1) {
-                // The creator's entries are matched back by name. For synonyms, the match uses the
-                // main name, and two created synonyms of one main name both match the first entry.
+                // The creator's entries are matched back by name. Synonyms are matched by their
+                // place, since two created synonyms of one main name share it.
                 分类 分类 = listSortname.Where(a => a.分类名称 == item.分类名).First();
                 分类.试题数量 = 计算某分类下试题总数(listProblem, listTest, list, item);
                 分类.试卷数量 = 计算某分类下试卷总数(listProblem, listTest, list, item);
                 dicRy.Add(分类, 分类.分类名称);
             }
             foreach (分类相关联分类 item in listRelationSort2) {
-                分类 分类 = listSimilarName.Where(a => a.同义词分类名称 == item.分类名).First();
+                分类 分类 = listSimilarName[listRelationSort2.IndexOf(item)];
                 分类.试题数量 = 计算某分类下试题总数(listProblem, listTest, list, item);
                 分类.试卷数量 = 计算某分类下试卷总数(listProblem, listTest, list, item);
                 dicRy.Add(分类, 分类.同义词分类名称);

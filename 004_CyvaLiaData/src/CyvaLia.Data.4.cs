@@ -111,10 +111,9 @@ namespace CyvaLia.Data
                 }
 
 
-                // The match runs against sortList, which was loaded before any inserts. First
-                // throws InvalidOperationException if the category is not already stored.
-                addSortRelation.原分类名 = addSortRelation.原分类名.ToLower();
-                var exitsoldSortName=sortList.Where( a => a.分类名称.ToLower() == addSortRelation.原分类名).First();
+                // The match runs against sortList, which was loaded before any inserts, and ignores
+                // case. First throws InvalidOperationException if the category is not already stored.
+                var exitsoldSortName=sortList.Where( a => a.分类名称.ToLower() == addSortRelation.原分类名.ToLower()).First();
 
          
 

@@ -22,8 +22,8 @@ namespace CyvaLia.Data
         /// </summary>
         private static IQueryable<试题外部信息表> 取网站分类下的试题(string 网站分类集合字符串, IQueryable<试题外部信息表> 查询条件, CyvaLiaDataContext db)
         {
-            // When no category is left after splitting, this unfiltered table is what is returned.
-            IQueryable<试题外部信息表> problemForTotal = db.试题外部信息表;
+            // When no category is left after splitting, the caller's query is returned as it is.
+            IQueryable<试题外部信息表> problemForTotal = 查询条件;
 
             // Empty entries are dropped, so "a,,b," yields two categories and a string of only
             // commas yields none.

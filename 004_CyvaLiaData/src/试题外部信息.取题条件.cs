@@ -45,9 +45,9 @@ namespace CyvaLia.Data
 
 			#region 按分类查询 
 
-			// 网站分类集合 is read without a null check here; a value such as "3,,7" yields the ids "3"
-			// and "7" after empty pieces are dropped.
-			string[] listSelectsortid = getProblemCondition.网站分类集合.Split(",".ToCharArray());
+			// A value such as "3,,7" yields the ids "3" and "7" after empty pieces are dropped; no
+			// category string counts as no id.
+			string[] listSelectsortid = (getProblemCondition.网站分类集合 ?? "").Split(",".ToCharArray());
 
 			List<string> listsortid = new List<string>();
 
@@ -63,7 +63,7 @@ namespace CyvaLia.Data
 			}
 			string[] arraysortid = listsortid.ToArray();
 
-            // If no id remains, listRelationSort is empty and listRelationSort[0] below throws.
+            // If no id remains, no category filter is applied, as in 判断取题条件.
             List<分类相关联分类> listRelationSort = new List<分类相关联分类>();
 
 			foreach (var temp in arraysortid)
@@ -72,6 +72,10 @@ namespace CyvaLia.Data
 
 				var objRelationSort = 分类.得到分类相关联的分类(sortId, dbt);
 				listRelationSort.Add(objRelationSort);
+			}
+			if (listRelationSort.Count == 0)
+			{
+				return dbq.ToList();
 			}
 
 			List<string> listAllSort = new List<string>();

@@ -51,14 +51,13 @@ namespace CyvaLia.Data
                     resv = (keyList.Except(allSort)).ToList();
                     if (resv.Count != 0)
                     {
-                        string contentKey = string.Empty;
                         foreach (string ss in resv)
                         {
-                            // Leftover words are joined with no separator, e.g. "abc" and "def"
-                            // search for "abcdef" as one substring.
-                            contentKey = contentKey+ss;
+                            // Each leftover word must appear in the question's search text, e.g.
+                            // "abc" and "def" both, anywhere in it.
+                            string contentKey = ss;
+                            tableOutside = tableOutside.Where(a => a.试题查询内容.Contains(contentKey));//只把关键词为试题查询内容的 试题始终包含的匹配出来 其他的交越
                         }
-                        tableOutside = tableOutside.Where(a => a.试题查询内容.Contains(contentKey));//只把关键词为试题查询内容的 试题始终包含的匹配出来 其他的交越
                     }//这边是对于不是分类的词的操作 以此类推
 
                     // With one category, questions in it or in any of its subcategories match.

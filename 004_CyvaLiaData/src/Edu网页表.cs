@@ -204,35 +204,29 @@ namespace CyvaLia.Data
 		}
 
 		/// <summary>
-		/// Insert-or-update keyed on 试卷ID. Any exception from the lookup or the save is caught and
-		/// dropped here.
+		/// Insert-or-update keyed on 试卷ID. An exception from the lookup or the save reaches the
+		/// caller.
 		/// </summary>
 		public static void 保存51edu网页(string 试卷ID, string 网页HTML, bool 是否可用)
 		{
-			try
+			CyvaLiaDataContext db = new CyvaLiaDataContext();
+			Edu网页表 existing = db.Edu网页表.GetBy试卷id(试卷ID).FirstOrDefault();
+			if (existing == null)
 			{
-				CyvaLiaDataContext db = new CyvaLiaDataContext();
-				Edu网页表 existing = db.Edu网页表.GetBy试卷id(试卷ID).FirstOrDefault();
-				if (existing == null)
-				{
-					// A new row starts with 是否已解析 = 0, so it is picked up by 得到试卷HTML根据ID(0). Id
-					// is filled in by the database on submit.
-					Edu网页表 page = new Edu网页表();
-					page.试卷html = 网页HTML;
-					page.试卷id = 试卷ID;
-					page.是否可用 = 是否可用;
-					db.Edu网页表.InsertOnSubmit(page);
-					db.SubmitChanges();
-				}
-				else
-				{
-					existing.试卷html = 网页HTML;
-					existing.是否可用 = 是否可用;
-					db.SubmitChanges();
-				}
+				// A new row starts with 是否已解析 = 0, so it is picked up by 得到试卷HTML根据ID(0). Id
+				// is filled in by the database on submit.
+				Edu网页表 page = new Edu网页表();
+				page.试卷html = 网页HTML;
+				page.试卷id = 试卷ID;
+				page.是否可用 = 是否可用;
+				db.Edu网页表.InsertOnSubmit(page);
+				db.SubmitChanges();
 			}
-			catch (Exception)
+			else
 			{
+				existing.试卷html = 网页HTML;
+				existing.是否可用 = 是否可用;
+				db.SubmitChanges();
 			}
 		}
 

@@ -123,15 +123,15 @@ namespace CyvaLia.Data
                         {
                             string 关系设置联接列表=string.Empty;
                             // Each pass appends to the message, so every conflicting category
-                            // appears in it. The name is URL-encoded for the link, but
-                            // the link text is not HTML-encoded.
+                            // appears in it. The name is URL-encoded for the link and
+                            // HTML-encoded where it shows as text.
                             foreach (var 分类名称 in 同义词命中的分类同义词集合)
                             {
                                 // Example: a conflict with 数学 gives "该同义词已被分类:数学引用,若要添加，需设置："
                                 // followed by a link to Relation.aspx?sname=%e6%95%b0%e5%ad%a6.
-                                关系设置联接列表 += "该同义词已被分类:" + 分类名称 + "引用,若要添加，需设置：";
+                                关系设置联接列表 += "该同义词已被分类:" + HttpUtility.HtmlEncode(分类名称) + "引用,若要添加，需设置：";
                                 string string1= 关系设置联接列表;
-                                关系设置联接列表 = string1 + "<a target=\"_blank\" class=\"RelationLink\" href=\"/Manage/Sorts/Relation.aspx?sname=" + HttpContext.Current.Server.UrlEncode(分类名称) + "\">" + 分类名称 + "</a>";
+                                关系设置联接列表 = string1 + "<a target=\"_blank\" class=\"RelationLink\" href=\"/Manage/Sorts/Relation.aspx?sname=" + HttpContext.Current.Server.UrlEncode(分类名称) + "\">" + HttpUtility.HtmlEncode(分类名称) + "</a>";
                             }
                             throw new Exception(关系设置联接列表);
                         }

@@ -407,10 +407,10 @@ namespace CyvaLia.Data
         public static 会员做过的试卷 把Json转化成会员做过的试卷(string 会员做过的试卷Json)
         {
             // This reverses the text edits of the 转化成Json methods so that JavaScriptSerializer can
-            // read the input. Single quotes are turned into double quotes first. Only after that
-            // are new single quotes added around each 试题内容Json value, so the later steps cannot be
-            // undone by this one.
-            会员做过的试卷Json = 会员做过的试卷Json.Replace(@"'", @"""");
+            // read the input. Single quotes in the text are written as the escape \u0027 first,
+            // which both parsers read back as a single quote. Only after that are new single quotes
+            // added around each 试题内容Json value, so the later steps cannot be undone by this one.
+            会员做过的试卷Json = 会员做过的试卷Json.Replace(@"'", @"\u0027");
             会员做过的试卷Json = 会员做过的试卷Json.Replace(@"""试题内容Json"":", @"""试题内容Json"":'");
             // The embedded question JSON ends in "outside":null}. A closing single quote is added
             // there so the block is read as one string.

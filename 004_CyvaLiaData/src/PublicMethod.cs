@@ -9,18 +9,27 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO; 
 using System.Security.Cryptography;
+using System.Configuration;
 
 namespace CyvaLia.Data
 {
     public class 加密解密
     {
+        /// <summary>
+        /// DES的密钥（8个字符）：站点配置文件 appSettings 中的 加密解密密钥，没有配置时为 CHANGEME
+        /// </summary>
+        static string 密钥
+        {
+            get { return ConfigurationManager.AppSettings["加密解密密钥"] ?? "CHANGEME"; }
+        }
+
         /// <summary>  
         /// DES编码,结果为16进制字符串  
         /// </summary>  
         /// <param name="str">编码的字符</param>
         public static string Encode(string str)
         {
-            string strKey = "CHANGEME";
+            string strKey = 密钥;
             DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
             DES.Key = System.Text.ASCIIEncoding.ASCII.GetBytes(strKey);
             DES.IV = System.Text.ASCIIEncoding.ASCII.GetBytes(strKey);  //设置初始化向量  
@@ -48,7 +57,7 @@ namespace CyvaLia.Data
             {
                 return "";
             }
-            string strKey = "CHANGEME";
+            string strKey = 密钥;
             DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
             byte[] inputByteArray = new byte[str.Length / 2];
             for (int x = 0; x < str.Length / 2; x++)

@@ -74,6 +74,31 @@ namespace Enterprise.Tests.CyvaLiaData
         }
 
         [Fact]
+        public void 站点配置了密钥就用它加密和解密()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "cyvalia-key-test.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"加密解密密钥\" value=\"k3yT3st!\" /></appSettings></configuration>");
+            AppDomain domain = AppDomain.CreateDomain("密钥", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.DoCallBack(用配置的密钥加密再解密);
+                Assert.NotEqual(加密解密.Encode("试题"), domain.GetData("密文"));
+                Assert.Equal("试题", domain.GetData("原文"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void 用配置的密钥加密再解密()
+        {
+            string 密文 = 加密解密.Encode("试题");
+            AppDomain.CurrentDomain.SetData("密文", 密文);
+            AppDomain.CurrentDomain.SetData("原文", 加密解密.Decode(密文));
+        }
+
+        [Fact]
         public void 编辑距离()
         {
             Assert.Equal(3, LevenshteinDistance.Compute("kitten", "sitting"));

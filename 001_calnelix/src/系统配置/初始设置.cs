@@ -133,7 +133,7 @@ namespace calnelix.系统配置
                修改CeDll();
                //给文件夹添加权限.
                文件夹权限(我的配置.数据文件地址, "Everyone",
-                   FileSystemRights.FullControl,
+                   FileSystemRights.Modify,
                    AccessControlType.Allow);
            }
            else 
